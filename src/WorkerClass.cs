@@ -5,10 +5,8 @@ using TDAPIOLELib;
 
 namespace QCClient_Library
 {
-    public class Worker
+    public partial class Worker
     {
-        private TDConnection TDCON = null;
-        public string server = String.Empty;
         /// <summary>
         /// Getting attachments of each Test in Test Set which need to break 
         /// </summary>

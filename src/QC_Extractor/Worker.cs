@@ -6,8 +6,6 @@ using System.Linq;
 using TDAPIOLELib;
 using QCClient_Library.JiraWebReference1;
 using System.Xml.XPath;
-using C1.C1Excel;
-using EmbeddedResource;
 using System.Xml.Serialization;
 
 namespace QCClient_Library

@@ -216,7 +216,7 @@ namespace QCClient_Library
                     {
                         myReq.AddRange(GetChildReq(myRF, ((string)item).Split(',')[0]));
                     }
-                    Worker w = new Worker("AG", "WOK511", "test.user", "changeme", "203.0.113.10");
+                    Worker w = new Worker("AG", "WOK511", "test.user", "changeme", Properties.Settings.Default.RequirementsServer);
                     ReqFactory myRFSvr = (ReqFactory)w.TDCON.ReqFactory;
                     reqs = ((IReqFactory5)myRFSvr).Find(0, "RQ_REQ_NAME", strPathToFolder, 0, 100);
                     List<Req> myReqSvr = new List<Req>();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Data;
+using QCClient_Library;
 
 using CSharpJExcel.Jxl;
 using CSharpJExcel.Jxl.Write;
@@ -423,7 +424,7 @@ namespace RenreRix
             str = sR.ReadToEnd();
 
             System.Drawing.Image img = new System.Drawing.Bitmap(data);
-            byte[] charData = System.Text.Encoding.UTF8.GetBytes(str);
+            byte[] charData = File.Exists(data) ? File.ReadAllBytes(data) : System.Text.Encoding.UTF8.GetBytes(str);
 
             WritableImage image = new WritableImage(row, col, img.Width / 10, img.Height / 10, charData);
 

@@ -163,10 +163,10 @@ namespace QCClient_Library
 					}
 				}
 
-				if (kk != null)
+				if (TestLoaded != null)
 				{
 					WorkerEventArgs e = new WorkerEventArgs();
-					kk(this, e);
+					TestLoaded(this, e);
 				}
 				return one_Test;
 

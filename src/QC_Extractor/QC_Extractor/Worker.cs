@@ -195,9 +195,9 @@ namespace QCClient_Library
                     }
 
                     //Share the total amount of tests
-                    if (WorkerEvent != null)
+                    if (LoadingStarted != null)
                     {
-                        WorkerEvent(this, new WorkerEventArgs(tests.Count));
+                        LoadingStarted(this, new WorkerEventArgs(tests.Count));
                     }
 
                     //Get details
@@ -334,9 +334,9 @@ namespace QCClient_Library
                     }
 
                     //Share the total amount of tests
-                    if (WorkerEvent != null)
+                    if (LoadingStarted != null)
                     {
-                        WorkerEvent(this, new WorkerEventArgs(tests.Count));
+                        LoadingStarted(this, new WorkerEventArgs(tests.Count));
                     }
 
                     //Get details

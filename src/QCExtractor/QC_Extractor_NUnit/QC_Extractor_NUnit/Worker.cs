@@ -155,9 +155,9 @@ namespace QCClient_Library
                     }
                 }
 
-                if (kk != null)
+                if (TestLoaded != null)
                 {
-                    kk(this, new WorkerEventArgs());
+                    TestLoaded(this, new WorkerEventArgs());
                 }
 
                 return testQC;

@@ -357,6 +357,16 @@ namespace QCClient_Library
             }
             return bolResult;
         }
+
+        /// <summary>
+        /// Returns a stream over the bytes of the specified string
+        /// </summary>
+        /// <param name="strText"></param>
+        /// <returns></returns>
+        public static Stream GenerateStreamFromString(string strText)
+        {
+            return new MemoryStream(System.Text.Encoding.UTF8.GetBytes(strText));
+        }
         
     }
 }

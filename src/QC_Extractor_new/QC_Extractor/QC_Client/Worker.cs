@@ -359,7 +359,6 @@ namespace QCClient_Library
             return ListTestSetNames;
         }
 
-        public delegate void TestLoadedHandler(string message);
         public event TestLoadedHandler TestLoaded;
 
         public event TestLoadedHandler LoadingStarted;

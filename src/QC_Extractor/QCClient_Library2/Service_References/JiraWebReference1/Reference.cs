@@ -7,10 +7,6 @@ namespace QCClient_Library.JiraWebReference1 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="jirasoapservice-v2SoapBinding", Namespace="http://jira.tracker.example/rpc/soap/jirasoapservice-v2")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(AbstractRemoteEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteFieldValue))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteCustomFieldValue))]
@@ -46,9 +42,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OncreateIssueWithSecurityLevelOperationCompleted(object arg) {
-            if ((this.createIssueWithSecurityLevelCompleted != null)) {
+            if ((this.iu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createIssueWithSecurityLevelCompleted(this, new createIssueWithSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.iu(this, new createIssueWithSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +74,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnhasPermissionToEditCommentOperationCompleted(object arg) {
-            if ((this.hasPermissionToEditCommentCompleted != null)) {
+            if ((this.iv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hasPermissionToEditCommentCompleted(this, new hasPermissionToEditCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.iv(this, new hasPermissionToEditCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -112,9 +108,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetFieldsForActionOperationCompleted(object arg) {
-            if ((this.getFieldsForActionCompleted != null)) {
+            if ((this.iw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFieldsForActionCompleted(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.iw(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +144,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnprogressWorkflowActionOperationCompleted(object arg) {
-            if ((this.progressWorkflowActionCompleted != null)) {
+            if ((this.ix != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.progressWorkflowActionCompleted(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ix(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -180,9 +176,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetIssueByIdOperationCompleted(object arg) {
-            if ((this.getIssueByIdCompleted != null)) {
+            if ((this.iy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIssueByIdCompleted(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.iy(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +212,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddAttachmentsToIssueOperationCompleted(object arg) {
-            if ((this.addAttachmentsToIssueCompleted != null)) {
+            if ((this.iz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addAttachmentsToIssueCompleted(this, new addAttachmentsToIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.iz(this, new addAttachmentsToIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +244,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetAttachmentsFromIssueOperationCompleted(object arg) {
-            if ((this.getAttachmentsFromIssueCompleted != null)) {
+            if ((this.ja != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAttachmentsFromIssueCompleted(this, new getAttachmentsFromIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ja(this, new getAttachmentsFromIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +280,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.addWorklogWithNewRemainingEstimateCompleted != null)) {
+            if ((this.jb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addWorklogWithNewRemainingEstimateCompleted(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jb(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +314,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.addWorklogAndAutoAdjustRemainingEstimateCompleted != null)) {
+            if ((this.jc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addWorklogAndAutoAdjustRemainingEstimateCompleted(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jc(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -352,9 +348,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.addWorklogAndRetainRemainingEstimateCompleted != null)) {
+            if ((this.jd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addWorklogAndRetainRemainingEstimateCompleted(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jd(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +378,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OndeleteWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.deleteWorklogAndAutoAdjustRemainingEstimateCompleted != null)) {
+            if ((this.je != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteWorklogAndAutoAdjustRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.je(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +408,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OndeleteWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.deleteWorklogAndRetainRemainingEstimateCompleted != null)) {
+            if ((this.jf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteWorklogAndRetainRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -444,9 +440,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OndeleteWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.deleteWorklogWithNewRemainingEstimateCompleted != null)) {
+            if ((this.jg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteWorklogWithNewRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -474,9 +470,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnupdateWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.updateWorklogAndAutoAdjustRemainingEstimateCompleted != null)) {
+            if ((this.jh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateWorklogAndAutoAdjustRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,9 +500,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnupdateWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.updateWorklogAndRetainRemainingEstimateCompleted != null)) {
+            if ((this.ji != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateWorklogAndRetainRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ji(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -536,9 +532,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnupdateWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.updateWorklogWithNewRemainingEstimateCompleted != null)) {
+            if ((this.jj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateWorklogWithNewRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -568,9 +564,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetWorklogsOperationCompleted(object arg) {
-            if ((this.getWorklogsCompleted != null)) {
+            if ((this.jk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getWorklogsCompleted(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jk(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +596,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnhasPermissionToCreateWorklogOperationCompleted(object arg) {
-            if ((this.hasPermissionToCreateWorklogCompleted != null)) {
+            if ((this.jl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hasPermissionToCreateWorklogCompleted(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jl(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -23,5 +23,14 @@ namespace QCClient_Library.Properties {
                 return ((string)(this["QCClient_Library_JiraWebReference1_JiraSoapServiceService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("203.0.113.10")]
+        public string RequirementsServer {
+            get {
+                return ((string)(this["RequirementsServer"]));
+            }
+        }
     }
 }

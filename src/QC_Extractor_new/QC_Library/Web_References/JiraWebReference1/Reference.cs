@@ -7,10 +7,6 @@ namespace QCClient_Library.JiraWebReference1 {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="jirasoapservice-v2SoapBinding", Namespace="http://jira.tracker.example/rpc/soap/jirasoapservice-v2")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteCustomFieldValue))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemotePermissionMapping))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(AbstractRemoteEntity))]
