@@ -261,6 +261,7 @@ namespace TDAPIOLELib
                     TSTest instance = new TSTest { Project = this };
                     instance.Values["TC_CYCLE_ID"] = set.Id;
                     instance.Values["TC_TEST_ID"] = All<Test>().First(x => Site.Same(x.Name, Site.Attr(i, "test"))).Id;
+                    instance.Values["TC_STATUS"] = "No Run";
                     Load(instance, i);
                 }
             }
