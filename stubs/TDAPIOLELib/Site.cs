@@ -38,7 +38,7 @@ namespace TDAPIOLELib
                 {
                     string file = Environment.GetEnvironmentVariable("QC_SITE");
                     if (string.IsNullOrEmpty(file))
-                        file = Path.Combine(Path.GetDirectoryName(typeof(Site).Assembly.Location), "qcsite.xml");
+                        file = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Site).Assembly.CodeBase).LocalPath), "qcsite.xml");
                     site = new Site(server, XDocument.Load(file).Root);
                     servers.Add(server, site);
                 }

@@ -1,6 +1,7 @@
-using System.IO;
+using System;
 using System.Collections.Generic;
-using QCClient_Library;
+using System.IO;
+using System.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,13 +11,89 @@ namespace QCClient_Library.Tests
     public class ConnectTests
     {
         [Fact]
-        public void ProcessorKeepsExtractedTestsInXml()
+        public void WorkerConnectsToAProjectAndListsDomainsAndProjects()
         {
-            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
-            TestCasesProcessor processor = new TestCasesProcessor(file);
-            processor.UpdateResultXML(new QC_Test { TestName = "Login" });
+            Worker worker = QC.Demo("connect");
+            Assert.Equal(new[] { "DEFAULT", "AG" }, worker.GetDomains());
+            Assert.Equal(new[] { "DEMO", "TRAINING" }, worker.GetProjects("DEFAULT"));
+            Assert.Equal(new[] { "WOK511" }, worker.GetDomainsProjects()["AG"]);
+            Assert.Equal(new[] { "Regression" }, worker.GetSubFolders("Subject"));
+
+            worker.SelectProject("DEFAULT", "TRAINING", "admin", "admin");
+            Assert.Equal(new[] { "admin", "bob" }, worker.GetUsers().Keys);
+
+            worker.Disconnect();
+            Assert.Empty(worker.GetSubFolders("Subject"));
+        }
+
+        [Fact]
+        public void LoginChecksUserAndPasswordAndConnectChecksMembership()
+        {
+            Worker worker = new Worker("login");
+            Assert.False(worker.Login("alice", "wrong"));
+            Assert.False(worker.Login("carol", "carol123"));
+            Assert.False(worker.Login());
+            Assert.True(worker.Login("alice", "alice123"));
+            Assert.Equal(new[] { "DEFAULT" }, worker.GetDomains());
+            Assert.False(worker.Connect("DEFAULT", "TRAINING"));
+            Assert.True(worker.Connect("DEFAULT", "DEMO"));
+
+            worker.Logout();
+            Assert.True(worker.Login());
+        }
+
+        [Fact]
+        public void StopWorkerDisconnectsBeforeReleasingTheComClient()
+        {
+            Worker worker = QC.Demo("stop");
+            // Marshal.ReleaseComObject needs the real COM client; the stand-in is a managed object.
+            Assert.Throws<ArgumentException>(() => worker.StopWorker());
+            Assert.Empty(worker.GetSubFolders("Subject"));
+        }
+
+        [Fact]
+        public void UsersAndGroupsOfAProject()
+        {
+            Worker worker = QC.Demo("users");
+            Dictionary<string, string> users = worker.GetUsers();
+            Assert.Equal("True", users["alice"]);
+            Assert.Equal("False", users["carol"]);
+            Assert.Equal(new[] { "TDAdmin", "QATester", "Developer", "Viewer" }, worker.GetGroups("DEFAULT", "DEMO"));
+
+            worker.AddUserInGroups("alice", "Developer");
+            Assert.Equal(new[] { "QATester", "Developer" }, worker.GetUserGroups("DEFAULT", "DEMO", "alice"));
+        }
+
+        [Fact]
+        public void WorkerAndLoggerWriteTheirLogs()
+        {
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(QC.NewFolder());
+            try
+            {
+                Worker worker = QC.Demo("logs");
+                worker.UpdateTestSetNew("Root\\Sprint 1", "Missing", new List<QC_Test>());
+                Assert.Contains("QC connected", File.ReadAllText(Directory.GetCurrentDirectory() + @"\log.txt"));
+                Assert.Contains("TestSet folder 'Root\\Sprint 1' was found!", File.ReadAllText("log_qc_processer.txt"));
+                Assert.Contains("No test set found", File.ReadAllText("log_qc_processer.txt"));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+            }
+        }
+
+        [Fact]
+        public void ProcessorKeepsExtractedTestsInXmlAndReplacesOneOfTheSameName()
+        {
+            TestCasesProcessor processor = new TestCasesProcessor(Path.Combine(QC.NewFolder(), "results.xml"));
+            processor.UpdateResultXML(new QC_Test { TestName = "Login", Status = "Ready" });
             processor.UpdateResultXML(new QC_Test { TestName = "Logout" });
-            Assert.Equal(new[] { "Login", "Logout" }, processor.ReadResultsXML().ConvertAll(t => t.TestName));
+            processor.UpdateResultXML(new QC_Test { TestName = "LOGIN", Status = "Design" });
+
+            List<QC_Test> read = processor.ReadResultsXML();
+            Assert.Equal(new[] { "LOGIN", "Logout" }, read.Select(t => t.TestName));
+            Assert.Equal("Design", read[0].Status);
         }
     }
 }
