@@ -353,6 +353,7 @@ namespace JiraSoapServer
                    "<soapenv:Body><soapenv:Fault>" +
                    "<faultcode>" + code + "</faultcode>" +
                    "<faultstring>" + Escape(message) + "</faultstring>" +
+                   "<detail/>" +
                    "</soapenv:Fault></soapenv:Body></soapenv:Envelope>";
         }
 

@@ -75,20 +75,22 @@ namespace QCClient_Library.Tests
             worker.UpdateTestSetNew("Root\\Sprint 1", "Smoke", new List<QC_Test>
             {
                 Result(login, "Passed", "Blocked"),
-                Result(QC.TestId(worker, "Logout"), "Failed", "Blocked", "Passed"),
-                Result(QC.TestId(worker, "Nightly Build"), "N/A", "Passed")
+                Result(QC.TestId(worker, "Logout"), "Failed", "Blocked", "Passed")
             });
-            worker.UpdateTestSetNew("Root\\Sprint 1\\Hotfix", "Hotfix", new List<QC_Test> { Result(login, "Failed", "Not Completed") });
+            worker.UpdateTestSetNew("Root\\Sprint 1\\Hotfix", "Hotfix", new List<QC_Test> { Result(login, "Passed", "Failed", "Not Completed") });
 
             List<RunCounts> report = worker.GetReport("Root\\Sprint 1", "TRUE");
             RunCounts all = report[0];
             Assert.Equal(new[] { "Cumulative", "Hotfix" }, report.Select(r => r.FolderName));
-            Assert.Equal(new[] { 4, 4, 3, 1, 0 }, new[] { all.Total, all.Planned, all.Run, all.NotRun, all.NA });
-            Assert.Equal(new[] { 1, 1, 1, 0, 0, 1 }, new[] { all.Blocked, all.NewFails, all.TotalFails, all.OldFails, all.BlockingFails, all.Pass });
+            Assert.Equal(new[] { 4, 4, 2, 2, 0 }, new[] { all.Total, all.Planned, all.Run, all.NotRun, all.NA });
+            Assert.Equal(new[] { 1, 1, 1, 0, 0, 0 }, new[] { all.Blocked, all.NewFails, all.TotalFails, all.OldFails, all.BlockingFails, all.Pass });
             Assert.Equal(new[] { "Login ; ", "Logout ; " }, new[] { all.Blocked_IDs, all.NewFails_IDs });
             Assert.Equal(new[] { "DEF-7|Login", "DEF-9|Login", "DEF-8|Logout" }, all.Defects);
             Assert.Equal(new[] { 2, 1 }, new[] { all.def_Blocked, all.def_NewFails });
-            Assert.Equal(new[] { 1, 1, 0 }, new[] { report[1].Planned, report[1].NotRun, report[1].Run });
+
+            worker.UpdateTestSetNew("Root\\Sprint 1\\Hotfix", "Hotfix", new List<QC_Test> { Result(login, "N/A", "Passed") });
+            RunCounts hotfix = worker.GetReport("Root\\Sprint 1", "TRUE")[1];
+            Assert.Equal(new[] { 1, 1, 0, 1 }, new[] { hotfix.Planned, hotfix.Run, hotfix.NotRun, hotfix.Pass });
         }
     }
 }

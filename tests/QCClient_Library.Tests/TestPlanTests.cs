@@ -56,8 +56,13 @@ namespace QCClient_Library.Tests
             Assert.True(File.Exists(Path.Combine(all, "login.txt")));
 
             string ready = QC.NewFolder();
-            Assert.Equal(new[] { Path.Combine(ready, "login.xml") }, worker.GetAttachedFiles("Regression", ready, true).Values);
+            Assert.Equal(new[] { Path.Combine(ready, "login.xml") }, worker.GetAttachedFiles("Subject\\Regression", ready, true).Values);
             Assert.False(File.Exists(Path.Combine(ready, "logout.xml")));
+
+            string underRoot = QC.NewFolder();
+            Assert.Equal(2, worker.GetAttachedFiles("Regression", underRoot, false).Count);
+            string readyUnderRoot = QC.NewFolder();
+            Assert.Equal(new[] { Path.Combine(readyUnderRoot, "login.xml") }, worker.GetAttachedFiles("Regression", readyUnderRoot, true).Values);
 
             string bySet = QC.NewFolder();
             Assert.Equal(new[] { Path.Combine(bySet, "login.xml"), Path.Combine(bySet, "logout.xml") }, worker.GetAttachedFilesBasedOnTestSet("Root\\Sprint 1", "Smoke", bySet).Values);

@@ -426,7 +426,7 @@ namespace RenreRix
             System.Drawing.Image img = new System.Drawing.Bitmap(data);
             byte[] charData = File.Exists(data) ? File.ReadAllBytes(data) : System.Text.Encoding.UTF8.GetBytes(str);
 
-            WritableImage image = new WritableImage(row, col, img.Width / 10, img.Height / 10, charData);
+            WritableImage image = new WritableImage(col, row, img.Width / 10, img.Height / 10, charData);
 
             wSheet.addImage(image);
         }
