@@ -227,11 +227,6 @@ namespace TDAPIOLELib
 
         public string this[string FieldName]
         {
-            get
-            {
-                string v;
-                return conditions.TryGetValue(FieldName, out v) ? v : "";
-            }
             set { conditions[FieldName] = value; }
         }
 
