@@ -255,7 +255,7 @@ namespace TDAPIOLELib
         }
 
         /// <summary>Evaluates a QC expression against a field's value; an empty expression holds for all.</summary>
-        internal static bool Evaluate(string expression, string value, Func<string> path)
+        private static bool Evaluate(string expression, string value, Func<string> path)
         {
             List<string> tokens = Tokenize(expression);
             if (tokens.Count == 0)

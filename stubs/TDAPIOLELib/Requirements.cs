@@ -43,7 +43,7 @@ namespace TDAPIOLELib
         public List Find(int StartRootID, string FieldName, string Pattern, int Mode = 0, int Limit = 0)
         {
             IEnumerable<Req> found = Below(StartRootID).Where(r => Pattern.StartsWith("^")
-                ? TDFilter.Evaluate(Pattern, null, () => project.PathOf(FieldName, r.Values.ContainsKey(FieldName) ? r.Values[FieldName] : null))
+                ? TDFilter.Matches(r, FieldName + ":" + Pattern)
                 : Site.Same(r.Text(FieldName).Trim('"'), Pattern.Trim('"')));
             if (Limit > 0)
                 found = found.Take(Limit);
