@@ -60,8 +60,8 @@ namespace QCClient_Library.Tests
             Assert.Equal("False", users["carol"]);
             Assert.Equal(new[] { "TDAdmin", "QATester", "Developer", "Viewer" }, worker.GetGroups("DEFAULT", "DEMO"));
 
-            worker.AddUserInGroups("alice", "Developer");
-            Assert.Equal(new[] { "QATester", "Developer" }, worker.GetUserGroups("DEFAULT", "DEMO", "alice"));
+            worker.AddUserInGroups("alice", "Developer", "Viewer");
+            Assert.Equal(new[] { "QATester", "Developer", "Viewer" }, worker.GetUserGroups("DEFAULT", "DEMO", "alice"));
         }
 
         [Fact]

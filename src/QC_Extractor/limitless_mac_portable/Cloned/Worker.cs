@@ -20,8 +20,11 @@ namespace QCClient_Library
         {
             TDAPIOLELib.Customization customizator =TDCON.Customization as TDAPIOLELib.Customization;
             TDAPIOLELib.CustomizationUsersGroups groupsList = customizator.UsersGroups as TDAPIOLELib.CustomizationUsersGroups;
-            TDAPIOLELib.CustomizationUsersGroup group = groupsList[groups[0]] as  TDAPIOLELib.CustomizationUsersGroup;
-            group.AddUser(userName);
+            foreach (string groupName in groups)
+            {
+                TDAPIOLELib.CustomizationUsersGroup group = groupsList[groupName] as  TDAPIOLELib.CustomizationUsersGroup;
+                group.AddUser(userName);
+            }
         }
 
 
