@@ -75,7 +75,7 @@ namespace QCClientExample
                 dialog.admin = new Admin("localhost", "admin", "admin");
                 dialog.worker = worker;
                 dialog.UI = new UserInfo { UserName = "alice" };
-                Application.Run(dialog);
+                dialog.ShowDialog();
             }
             worker.Logout();
         }
