@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using QCClient_Library;
 using QCClient_Library.JiraWebReference1;
 using QC_Extractor;
@@ -64,6 +64,7 @@ namespace QCClientExample
             worker.CreateRequiremants(issues, "Requirements\\Jira");
             Console.WriteLine("Requirements from Jira: {0}", string.Join(", ", worker.GetReqSubFolder("Requirements\\Jira")));
 
+            File.Delete("users.xls");
             XlsWriter1 users = new XlsWriter1("users.xls");
             users.ReadWrite(worker.GetUsers(), 0, 0, "Users");
             users.Finalize();
