@@ -57,29 +57,34 @@ namespace QCClient_Library
                                     lVcs.CheckOut("-1", "Edit", false, false, false);
                                 }
 
-                                //getting attachments
-                                if (test.HasAttachment == true)
+                                try
                                 {
-                                    AttachmentFactory af = (AttachmentFactory)test.Attachments;
-                                    List l = af.NewList("");
-                                    foreach (Attachment attachment in l)
+                                    //getting attachments
+                                    if (test.HasAttachment == true)
                                     {
-                                        strOnlyFileName = attachment.FileName;
-                                        attachment.Load(true, ref strFullFileName);
-                                        if (!hashOfIdandLinks.ContainsKey(test.ID.ToString()))
+                                        AttachmentFactory af = (AttachmentFactory)test.Attachments;
+                                        List l = af.NewList("");
+                                        foreach (Attachment attachment in l)
                                         {
-                                            hashOfIdandLinks.Add(test.ID.ToString(), strOnlyFileName);
-                                        }
-                                        else
-                                        {
-                                            Guid guid = System.Guid.NewGuid();
-                                            String sGUID = guid.ToString();
-                                            hashOfIdandLinks.Add(sGUID, strOnlyFileName);
+                                            strOnlyFileName = attachment.FileName;
+                                            attachment.Load(true, ref strFullFileName);
+                                            if (!hashOfIdandLinks.ContainsKey(test.ID.ToString()))
+                                            {
+                                                hashOfIdandLinks.Add(test.ID.ToString(), strOnlyFileName);
+                                            }
+                                            else
+                                            {
+                                                Guid guid = System.Guid.NewGuid();
+                                                String sGUID = guid.ToString();
+                                                hashOfIdandLinks.Add(sGUID, strOnlyFileName);
+                                            }
                                         }
                                     }
                                 }
-
-                                lVcs.CheckIn("", "Finish!", false, false);
+                                finally
+                                {
+                                    lVcs.CheckIn("", "Finish!", false, false);
+                                }
                             }
                         }
                     }

@@ -158,7 +158,7 @@ namespace QCClient_Library
 
                                                     for (int i = 0; i < _qcTest.GetNumberSteps; i++)
                                                     {
-                                                        if (step.Name.ToUpper().Contains(_qcTest.Steps[i].StepName.ToUpper()))
+                                                        if (step.Name.ToUpper() == _qcTest.Steps[i].StepName.ToUpper())
                                                         {
                                                             str = string.Format("{0} - Step {1} : \n                      field 'ST_STATUS' value before '{2}' after '{3}' \n                      field 'ST_EXPECTED' value before '{4}' after '{5}' \n                      field 'ST_DESCRIPTION' value before '{6}' after '{7}'", DateTime.Now.ToLocalTime().ToString(), step.Name, step["ST_STATUS"].ToString(), _qcTest.Steps[i].CurrentExecutionStatus, step["ST_EXPECTED"], _qcTest.Steps[i].ExpectedResult, step["ST_DESCRIPTION"], _qcTest.Steps[i].Description);
                                                             Logger.WriteToLogFile(str);

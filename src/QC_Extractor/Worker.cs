@@ -91,7 +91,7 @@ namespace QCClient_Library
         #region Logger
         public void WriteLog(String text)
         {
-            while (true)
+            for (int intAttempt = 0; intAttempt < 10; intAttempt++)
                 try
                 {
                     using (StreamWriter sw = new StreamWriter(Directory.GetCurrentDirectory() + @"\log.txt", true))
@@ -102,6 +102,7 @@ namespace QCClient_Library
                 }
                 catch
                 {
+                    System.Threading.Thread.Sleep(10);
                     continue;
                 }
         }

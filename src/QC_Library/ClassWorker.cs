@@ -208,6 +208,7 @@ namespace QCClient_Library
             List<Req> myReq = new List<Req>();
             if (TDCON.Connected)
             {
+                Worker w = null;
                 try
                 {
                     ReqFactory myRF = (ReqFactory)TDCON.ReqFactory;
@@ -216,7 +217,7 @@ namespace QCClient_Library
                     {
                         myReq.AddRange(GetChildReq(myRF, ((string)item).Split(',')[0]));
                     }
-                    Worker w = new Worker("AG", "WOK511", "test.user", "changeme", Properties.Settings.Default.RequirementsServer);
+                    w = new Worker("AG", "WOK511", Properties.Settings.Default.RequirementsUser, Properties.Settings.Default.RequirementsPassword, Properties.Settings.Default.RequirementsServer);
                     ReqFactory myRFSvr = (ReqFactory)w.TDCON.ReqFactory;
                     reqs = ((IReqFactory5)myRFSvr).Find(0, "RQ_REQ_NAME", strPathToFolder, 0, 100);
                     List<Req> myReqSvr = new List<Req>();
@@ -258,6 +259,13 @@ namespace QCClient_Library
                 catch (System.Exception e)
                 {
                     Logger.WriteToLogFile(String.Format("Exception appears during retrieving data from path '{0}'. Text of exception - {1}.", strPathToFolder, e.Message));
+                }
+                finally
+                {
+                    if (w != null)
+                    {
+                        w.qcconn.CloseConnection();
+                    }
                 }
             }
         }

@@ -55,13 +55,35 @@ namespace QCClient_Library
 									else
 										currV.CheckOut("-1", "Edit", false, false, false);
 
-									if (bFollowStatus)
+									try
 									{
-										var currentStatus = string.Empty;
-										if (test["TS_STATUS"] != null)
-											currentStatus = (test["TS_STATUS"]).ToString();
+										if (bFollowStatus)
+										{
+											var currentStatus = string.Empty;
+											if (test["TS_STATUS"] != null)
+												currentStatus = (test["TS_STATUS"]).ToString();
 
-										if (currentStatus.CompareTo("Ready") == 0)
+											if (currentStatus.CompareTo("Ready") == 0)
+											{
+												var attachmentFactory = (AttachmentFactory)test.Attachments;
+												var list = attachmentFactory.NewList("");
+												foreach (Attachment attachment in list)
+												{
+													fileName = attachment.FileName;
+													attachment.Load(true, ref downloadedAttName);
+													if (!dicTests.ContainsKey(test.ID.ToString()))
+														dicTests.Add(test.ID.ToString(), fileName);
+													else
+													{
+														var resultKey = System.Guid.NewGuid();
+														dicTests.Add(resultKey.ToString(), fileName);
+													}
+												}
+												i++;
+												Parameters.CurrentStep = i;
+											}
+										}
+										else
 										{
 											var attachmentFactory = (AttachmentFactory)test.Attachments;
 											var list = attachmentFactory.NewList("");
@@ -81,26 +103,10 @@ namespace QCClient_Library
 											Parameters.CurrentStep = i;
 										}
 									}
-									else
+									finally
 									{
-										var attachmentFactory = (AttachmentFactory)test.Attachments;
-										var list = attachmentFactory.NewList("");
-										foreach (Attachment attachment in list)
-										{
-											fileName = attachment.FileName;
-											attachment.Load(true, ref downloadedAttName);
-											if (!dicTests.ContainsKey(test.ID.ToString()))
-												dicTests.Add(test.ID.ToString(), fileName);
-											else
-											{
-												var resultKey = System.Guid.NewGuid();
-												dicTests.Add(resultKey.ToString(), fileName);
-											}
-										}
-										i++;
-										Parameters.CurrentStep = i;
+										currV.CheckIn("", "Finish!", false, false);
 									}
-									currV.CheckIn("", "Finish!", false, false);
 								}
 							}
 						}
@@ -141,13 +147,35 @@ namespace QCClient_Library
 									else
 										vcs.CheckOut("-1", "Edit", false, false, false);
 
-									if (bFollowStatus)
+									try
 									{
-										var currentStatus = string.Empty;
-										if (test["TS_STATUS"] != null)
-											currentStatus = test["TS_STATUS"].ToString();
+										if (bFollowStatus)
+										{
+											var currentStatus = string.Empty;
+											if (test["TS_STATUS"] != null)
+												currentStatus = test["TS_STATUS"].ToString();
 
-										if (currentStatus.CompareTo("Ready") == 0)
+											if (currentStatus.CompareTo("Ready") == 0)
+											{
+												var attachmentFactory = (AttachmentFactory)test.Attachments;
+												var list = attachmentFactory.NewList("");
+												foreach (Attachment attachment in list)
+												{
+													fileName = attachment.FileName;
+													attachment.Load(true, ref downloadedAttName);
+													if (!dicTests.ContainsKey(test.ID.ToString()))
+														dicTests.Add(test.ID.ToString(), fileName);
+													else
+													{
+														var resultKey = System.Guid.NewGuid();
+														dicTests.Add(resultKey.ToString(), fileName);
+													}
+												}
+												i++;
+												Parameters.CurrentStep = i;
+											}
+										}
+										else
 										{
 											var attachmentFactory = (AttachmentFactory)test.Attachments;
 											var list = attachmentFactory.NewList("");
@@ -167,26 +195,10 @@ namespace QCClient_Library
 											Parameters.CurrentStep = i;
 										}
 									}
-									else
+									finally
 									{
-										var attachmentFactory = (AttachmentFactory)test.Attachments;
-										var list = attachmentFactory.NewList("");
-										foreach (Attachment attachment in list)
-										{
-											fileName = attachment.FileName;
-											attachment.Load(true, ref downloadedAttName);
-											if (!dicTests.ContainsKey(test.ID.ToString()))
-												dicTests.Add(test.ID.ToString(), fileName);
-											else
-											{
-												var resultKey = System.Guid.NewGuid();
-												dicTests.Add(resultKey.ToString(), fileName);
-											}
-										}
-										i++;
-										Parameters.CurrentStep = i;
+										vcs.CheckIn("", "Finish!", false, false);
 									}
-									vcs.CheckIn("", "Finish!", false, false);
 								}
 							}
 						}

@@ -55,10 +55,15 @@ namespace RenreRix
             Workbook w =  Workbook.getWorkbook(this.inputWorkBook);
             WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, w);
 
-            Modify(workbook, dictData, col1, col2, setBold);
-
-            workbook.write();
-            workbook.close();
+            try
+            {
+                Modify(workbook, dictData, col1, col2, setBold);
+            }
+            finally
+            {
+                workbook.write();
+                workbook.close();
+            }
         }
 
         /// <summary>
@@ -70,10 +75,15 @@ namespace RenreRix
             Workbook w = Workbook.getWorkbook(this.inputWorkBook);
             WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, w);
 
-            Modify(workbook, dictData, col, row, nameSheet);
-
-            workbook.write();
-            workbook.close();
+            try
+            {
+                Modify(workbook, dictData, col, row, nameSheet);
+            }
+            finally
+            {
+                workbook.write();
+                workbook.close();
+            }
         }
 
         /// <summary>
@@ -86,10 +96,15 @@ namespace RenreRix
             Workbook w = Workbook.getWorkbook(this.inputWorkBook);
             WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, w);
 
-            Modify(workbook, dt, col1, setBold);
-
-            workbook.write();
-            workbook.close();
+            try
+            {
+                Modify(workbook, dt, col1, setBold);
+            }
+            finally
+            {
+                workbook.write();
+                workbook.close();
+            }
         }
 
         /// <summary>
@@ -170,10 +185,15 @@ namespace RenreRix
             Workbook w = Workbook.getWorkbook(this.inputWorkBook);
             WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, w);
 
-            AddImage(workbook, col, row, data);
-
-            workbook.write();
-            workbook.close();
+            try
+            {
+                AddImage(workbook, col, row, data);
+            }
+            finally
+            {
+                workbook.write();
+                workbook.close();
+            }
         }
 
         private void Modify(WritableWorkbook wBook, Dictionary<string, string> dictData, int col1, int col2, bool setBold)
@@ -351,6 +371,7 @@ namespace RenreRix
             List<Dictionary<string, string>> data = new List<Dictionary<string, string>>();
 
             List<string> fieldNames = new List<string>();
+            List<int> fieldColumns = new List<int>();
             Workbook wb = Workbook.getWorkbook(this.inputWorkBook);
             Sheet sh = wb.getSheet(strSheetName);
             if (sh != null)
@@ -363,6 +384,7 @@ namespace RenreRix
                     if (sh.getCell(j, 0).getContents().Trim().Length > 0)
                     {
                         fieldNames.Add(sh.getCell(j, 0).getContents().Trim());
+                        fieldColumns.Add(j);
                     }
                 }
 
@@ -371,7 +393,7 @@ namespace RenreRix
                     Dictionary<string, string> dictData = new Dictionary<string, string>();
                     for (int j = 0; j < fieldNames.Count; j++)
                     {
-                        dictData.Add(fieldNames[j], sh.getCell(j, i).getContents().Trim());
+                        dictData.Add(fieldNames[j], sh.getCell(fieldColumns[j], i).getContents().Trim());
                     }
 
                     data.Add(dictData);
@@ -423,7 +445,7 @@ namespace RenreRix
 
             str = sR.ReadToEnd();
 
-            System.Drawing.Image img = new System.Drawing.Bitmap(data);
+            System.Drawing.Image img = File.Exists(data) ? new System.Drawing.Bitmap(data) : new System.Drawing.Bitmap(IOHelper.GenerateStreamFromString(data));
             byte[] charData = File.Exists(data) ? File.ReadAllBytes(data) : System.Text.Encoding.UTF8.GetBytes(str);
 
             WritableImage image = new WritableImage(col, row, img.Width / 10, img.Height / 10, charData);

@@ -18,6 +18,7 @@ namespace QC_Extractor
         }
 
         private int CurrentSheetInXlsDoc = 0;
+        private bool placeholderCreated = false;
 
         /// <summary>
         /// Конструктор открывает xls документ или создает пустой, если его нет
@@ -40,6 +41,7 @@ namespace QC_Extractor
                 workbook.createSheet("tab0", CurrentSheetInXlsDoc++);
                 workbook.write();
                 workbook.close();
+                placeholderCreated = true;
 
                 
             }
@@ -55,10 +57,15 @@ namespace QC_Extractor
             WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, w);
 
             workbook.createSheet(nameSheet, CurrentSheetInXlsDoc++);
-            Modify(workbook, dictData, col, row, nameSheet);
-
-            workbook.write();
-            workbook.close();
+            try
+            {
+                Modify(workbook, dictData, col, row, nameSheet);
+            }
+            finally
+            {
+                workbook.write();
+                workbook.close();
+            }
         }
 
         private void WriteHeader(WritableWorkbook wBook, List<string> dictData, int col, int row, string nameSheet)
@@ -127,7 +134,11 @@ namespace QC_Extractor
             Workbook w = Workbook.getWorkbook(this.inputWorkBook);
             WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, w);
 
-            workbook.removeSheet(0);
+            // only the empty sheet that the constructor made is removed, not a sheet of an existing book
+            if (placeholderCreated)
+            {
+                workbook.removeSheet(0);
+            }
 
             workbook.write();
             workbook.close();

@@ -159,7 +159,7 @@ namespace QC_Extractor
                         addGroups[e.Node.Parent.Text].Remove(e.Node.Text);
                     }
                 }
-                else
+                else if (!(initialGroups.ContainsKey(id) && initialGroups[id].Contains(e.Node.Text)))
                 {
                     if (!addGroups.ContainsKey(e.Node.Parent.Text))
                     {

@@ -54,32 +54,29 @@ namespace QCClient_Library
 
                             foreach (QC_Test m_Test in dictDataForTestPlan)
                             {
-                                if (oneTest.Name.Contains(m_Test.TestName))
+                                if (oneTest.Name.Equals(m_Test.TestName, StringComparison.InvariantCultureIgnoreCase))
                                 {
                                     oneTest.LockObject();
-                                    for (int i = 0; i < m_Test.Steps.Count; i++)
+                                    oneTest["TS_DESCRIPTION"] = m_Test.Description;
+                                    oneTest["TS_DEV_COMMENTS"] = m_Test.Comments;
+                                    oneTest["TS_RESPONSIBLE"] = m_Test.Designer;
+                                    oneTest["TS_STATUS"] = m_Test.Status;
+                                    oneTest.Post();
+
+                                    DesignStepFactory stepFactory =
+                                        (DesignStepFactory)oneTest.DesignStepFactory;
+                                    List steps = stepFactory.NewList("");
+                                    foreach (DesignStep step in steps)
                                     {
-                                        oneTest["TS_DESCRIPTION"] = m_Test.Description;
-                                        oneTest["TS_DEV_COMMENTS"] = m_Test.Comments;
-                                        oneTest["TS_RESPONSIBLE"] = m_Test.Designer;
-                                        oneTest["TS_STATUS"] = m_Test.Status;
-                                        oneTest.Post();
-
-                                        DesignStepFactory stepFactory =
-                                            (DesignStepFactory)oneTest.DesignStepFactory;
-                                        List steps = stepFactory.NewList("");
-                                        foreach (DesignStep step in steps)
+                                        foreach (QC_Step m_Step in m_Test.Steps)
                                         {
-                                            foreach (QC_Step m_Step in m_Test.Steps)
+                                            if (step.StepName == m_Step.StepName)
                                             {
-                                                if (step.StepName.Contains(m_Step.StepName))
-                                                {
-                                                    step.StepDescription = m_Step.Description;
-                                                    step.StepExpectedResult = m_Step.ExpectedResult;
-                                                    step.Post();
-                                                }
-
+                                                step.StepDescription = m_Step.Description;
+                                                step.StepExpectedResult = m_Step.ExpectedResult;
+                                                step.Post();
                                             }
+
                                         }
                                     }
                                 }

@@ -20,16 +20,33 @@ namespace QCClient_Library
 
             #region //Initialize tasks for 10 threads that will be used to collect data on tests
 
+            //The tasks add to the collection at the same time; an error on one test is logged, so that its task is free for the next test
+            Action<Func<QC_Test>> addCapturedTest = delegate(Func<QC_Test> captureTest)
+            {
+                try
+                {
+                    QC_Test capturedTest = captureTest();
+                    lock (TestsCollection)
+                    {
+                        TestsCollection.Add(capturedTest);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Logger.WriteToLogFile(string.Format("Exception appears during retrieving data from path '{0}'. Text of exception - {1}.", StrPathToFolder, ex.Message));
+                }
+            };
+
             Test test1 = null;
             Task Task1 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test1, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test1, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test2 = null;
             Task Task2 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test2, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test2, ExportValues));
 
             }, TaskCreationOptions.LongRunning);
 
@@ -37,49 +54,49 @@ namespace QCClient_Library
             Test test3 = null;
             Task Task3 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test3, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test3, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test4 = null;
             Task Task4 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test4, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test4, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test5 = null;
             Task Task5 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test5, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test5, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test6 = null;
             Task Task6 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test6, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test6, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test7 = null;
             Task Task7 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test7, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test7, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test8 = null;
             Task Task8 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test8, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test8, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test9 = null;
             Task Task9 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test9, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test9, ExportValues));
             }, TaskCreationOptions.LongRunning);
 
             Test test10 = null;
             Task Task10 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestData(test10, ExportValues));
+                addCapturedTest(() => this.CaptureTestData(test10, ExportValues));
             }, TaskCreationOptions.LongRunning);
             #endregion
 
@@ -88,13 +105,13 @@ namespace QCClient_Library
             TSTest test01 = null;
             Task Task01 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test01, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test01, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test02 = null;
             Task Task02 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test02, ExportValues,FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test02, ExportValues,FilterFields));
 
             }, TaskCreationOptions.LongRunning);
 
@@ -102,49 +119,49 @@ namespace QCClient_Library
             TSTest test03 = null;
             Task Task03 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test03, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test03, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test04 = null;
             Task Task04 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test04, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test04, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test05 = null;
             Task Task05 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test05, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test05, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test06 = null;
             Task Task06 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test06, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test06, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test07 = null;
             Task Task07 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test07, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test07, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test08 = null;
             Task Task08 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test08, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test08, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test09 = null;
             Task Task09 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test09, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test09, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
 
             TSTest test010 = null;
             Task Task010 = new Task(delegate()
             {
-                TestsCollection.Add(this.CaptureTestSetData(test010, ExportValues, FilterFields));
+                addCapturedTest(() => this.CaptureTestSetData(test010, ExportValues, FilterFields));
             }, TaskCreationOptions.LongRunning);
             #endregion
 
@@ -363,7 +380,7 @@ namespace QCClient_Library
                                     {
                                         Task01 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test01, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test01, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -382,7 +399,7 @@ namespace QCClient_Library
                                     {
                                         Task02 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test02, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test02, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -400,7 +417,7 @@ namespace QCClient_Library
                                     {
                                         Task03 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test03, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test03, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -418,7 +435,7 @@ namespace QCClient_Library
                                     {
                                         Task04 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test04, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test04, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -436,7 +453,7 @@ namespace QCClient_Library
                                     {
                                         Task05 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test05, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test05, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -454,7 +471,7 @@ namespace QCClient_Library
                                     {
                                         Task06 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test06, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test06, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -472,7 +489,7 @@ namespace QCClient_Library
                                     {
                                         Task07 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test07, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test07, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -490,7 +507,7 @@ namespace QCClient_Library
                                     {
                                         Task08 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test08, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test08, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -508,7 +525,7 @@ namespace QCClient_Library
                                     {
                                         Task09 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test09, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test09, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -526,7 +543,7 @@ namespace QCClient_Library
                                     {
                                         Task010 = new Task(delegate()
                                         {
-                                            TestsCollection.Add(this.CaptureTestSetData(test010, ExportValues, FilterFields));
+                                            addCapturedTest(() => this.CaptureTestSetData(test010, ExportValues, FilterFields));
                                         }, TaskCreationOptions.LongRunning);
                                     }
 
@@ -642,7 +659,7 @@ namespace QCClient_Library
                                             {
                                                 Task1 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test1, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test1, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -661,7 +678,7 @@ namespace QCClient_Library
                                             {
                                                 Task2 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test2, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test2, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -679,7 +696,7 @@ namespace QCClient_Library
                                             {
                                                 Task3 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test3, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test3, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -697,7 +714,7 @@ namespace QCClient_Library
                                             {
                                                 Task4 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test4, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test4, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -715,7 +732,7 @@ namespace QCClient_Library
                                             {
                                                 Task5 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test5, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test5, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -733,7 +750,7 @@ namespace QCClient_Library
                                             {
                                                 Task6 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test6, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test6, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -751,7 +768,7 @@ namespace QCClient_Library
                                             {
                                                 Task7 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test7, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test7, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -769,7 +786,7 @@ namespace QCClient_Library
                                             {
                                                 Task8 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test8, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test8, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -787,7 +804,7 @@ namespace QCClient_Library
                                             {
                                                 Task9 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test9, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test9, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -805,7 +822,7 @@ namespace QCClient_Library
                                             {
                                                 Task10 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test10, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test10, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -963,7 +980,7 @@ namespace QCClient_Library
                                             {
                                                 Task1 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test1, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test1, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -982,7 +999,7 @@ namespace QCClient_Library
                                             {
                                                 Task2 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test2, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test2, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1000,7 +1017,7 @@ namespace QCClient_Library
                                             {
                                                 Task3 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test3, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test3, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1018,7 +1035,7 @@ namespace QCClient_Library
                                             {
                                                 Task4 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test4, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test4, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1036,7 +1053,7 @@ namespace QCClient_Library
                                             {
                                                 Task5 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test5, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test5, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1054,7 +1071,7 @@ namespace QCClient_Library
                                             {
                                                 Task6 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test6, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test6, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1072,7 +1089,7 @@ namespace QCClient_Library
                                             {
                                                 Task7 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test7, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test7, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1090,7 +1107,7 @@ namespace QCClient_Library
                                             {
                                                 Task8 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test8, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test8, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1108,7 +1125,7 @@ namespace QCClient_Library
                                             {
                                                 Task9 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test9, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test9, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1126,7 +1143,7 @@ namespace QCClient_Library
                                             {
                                                 Task10 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test10, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test10, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1237,7 +1254,7 @@ namespace QCClient_Library
                                             {
                                                 Task1 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test1, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test1, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1256,7 +1273,7 @@ namespace QCClient_Library
                                             {
                                                 Task2 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test2, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test2, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1274,7 +1291,7 @@ namespace QCClient_Library
                                             {
                                                 Task3 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test3, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test3, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1293,7 +1310,7 @@ namespace QCClient_Library
                                             {
                                                 Task4 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test4, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test4, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1311,7 +1328,7 @@ namespace QCClient_Library
                                             {
                                                 Task5 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test5, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test5, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1329,7 +1346,7 @@ namespace QCClient_Library
                                             {
                                                 Task6 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test6, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test6, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1347,7 +1364,7 @@ namespace QCClient_Library
                                             {
                                                 Task7 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test7, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test7, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1365,7 +1382,7 @@ namespace QCClient_Library
                                             {
                                                 Task8 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test8, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test8, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1383,7 +1400,7 @@ namespace QCClient_Library
                                             {
                                                 Task9 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test9, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test9, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 
@@ -1401,7 +1418,7 @@ namespace QCClient_Library
                                             {
                                                 Task10 = new Task(delegate()
                                                 {
-                                                    TestsCollection.Add(this.CaptureTestData(test10, ExportValues));
+                                                    addCapturedTest(() => this.CaptureTestData(test10, ExportValues));
                                                 }, TaskCreationOptions.LongRunning);
                                             }
 

@@ -13,6 +13,8 @@ namespace QCClient_Library
         private static StreamWriter streamWrite;
         static System.Diagnostics.StackTrace stackTrace;
         static System.Reflection.MethodBase methodBase;
+        [ThreadStatic]
+        static bool bolLoggingError;
 
         public Logger()
         {
@@ -80,6 +82,12 @@ namespace QCClient_Library
 
         private static void ExLog(Exception ex)
         {
+            // an error met while the log file takes an error is not logged again: a log that can't be written ends here
+            if (bolLoggingError)
+            {
+                return;
+            }
+            bolLoggingError = true;
             try
             {
                 stackTrace = new StackTrace(ex, true);
@@ -96,6 +104,7 @@ namespace QCClient_Library
             }
             finally
             {
+                bolLoggingError = false;
                 Dispose();
             }
         }

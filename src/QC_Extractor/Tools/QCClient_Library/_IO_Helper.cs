@@ -122,7 +122,7 @@ namespace QCClient_Library
                 }
             }
                 
-            if (listAllFiles.Count >= iCount-1)
+            if (listAllFiles.FindAll(file => file.EndsWith(strFileExt)).Count == iCount)
                 result = true;
             return result;
         }
@@ -169,7 +169,7 @@ namespace QCClient_Library
                 }
             }
 
-            if (listAllFiles.Count >= iCount-1)
+            if (listAllFiles.Count == iCount)
                 result = true;
             return result;
         }
@@ -287,10 +287,10 @@ namespace QCClient_Library
                 if (strFileExtension.Length > 0)
                 {
                     if (universFilePath.EndsWith(strFileExtension, true, System.Globalization.CultureInfo.CurrentCulture))
-                        dictFiles.Add(Path.GetFileNameWithoutExtension(universFilePath).ToLower(), universFilePath);
+                        dictFiles[Path.GetFileNameWithoutExtension(universFilePath).ToLower()] = universFilePath;
                 }
                 else 
-                    dictFiles.Add(Path.GetFileNameWithoutExtension(universFilePath).ToLower(), universFilePath);
+                    dictFiles[Path.GetFileNameWithoutExtension(universFilePath).ToLower()] = universFilePath;
             }
             
             return dictFiles;

@@ -69,14 +69,15 @@ namespace QCClient_Library
 
                                 SubjectNode folder = (SubjectNode)TestTree[pathFolder.Substring(0, pathFolder.LastIndexOf('\\'))];
 
-                                List busCompList = ((ISubjectNode2)folder).FindChildren(pathFolder.Substring(0, pathFolder.LastIndexOf('\\')), false, "");
-                                if (busCompList == null && partToCheck[i].Length>0)
+                                List busCompList = ((ISubjectNode2)folder).FindChildren(partToCheck[i], false, "");
+                                if ((busCompList == null || !busCompList.Cast<SubjectNode>().Any(child => child.Name.Equals(partToCheck[i], StringComparison.OrdinalIgnoreCase))) && partToCheck[i].Length>0)
                                 {
                                     folder.AddNode(partToCheck[i]);
                                 }
                             }
                             catch (COMException)
                             {
+                                return false;
                             }
                             catch (Exception exc)
                             {
@@ -113,14 +114,15 @@ namespace QCClient_Library
 
                             TestSetFolder folder = (TestSetFolder)TestSetTree[pathFolder.Substring(0, pathFolder.LastIndexOf('\\'))];
 
-                            List busCompList = ((ITestSetFolder4)folder).FindChildren(pathFolder.Substring(0, pathFolder.LastIndexOf('\\')), false, "");
-                            if (busCompList == null && partToCheck[i].Length>0)
+                            List busCompList = ((ITestSetFolder4)folder).FindChildren(partToCheck[i], false, "");
+                            if ((busCompList == null || !busCompList.Cast<TestSetFolder>().Any(child => child.Name.Equals(partToCheck[i], StringComparison.OrdinalIgnoreCase))) && partToCheck[i].Length>0)
                             {
                                 folder.AddNode(partToCheck[i]);
                             }
                             }
                             catch (COMException)
                             {
+                                return false;
                             }
                             catch (Exception exc)
                             {

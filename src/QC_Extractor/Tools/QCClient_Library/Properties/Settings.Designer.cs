@@ -32,5 +32,23 @@ namespace QCClient_Library.Properties {
                 return ((string)(this["RequirementsServer"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("test.user")]
+        public string RequirementsUser {
+            get {
+                return ((string)(this["RequirementsUser"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("changeme")]
+        public string RequirementsPassword {
+            get {
+                return ((string)(this["RequirementsPassword"]));
+            }
+        }
     }
 }
