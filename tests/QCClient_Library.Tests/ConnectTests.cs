@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -76,6 +77,14 @@ namespace QCClient_Library.Tests
                 Assert.Contains("QC connected", File.ReadAllText(Directory.GetCurrentDirectory() + @"\log.txt"));
                 Assert.Contains("TestSet folder 'Root\\Sprint 1' was found!", File.ReadAllText("log_qc_processer.txt"));
                 Assert.Contains("No test set found", File.ReadAllText("log_qc_processer.txt"));
+
+                // logs that can't be written (a folder stands in their place) don't stop the work
+                Directory.SetCurrentDirectory(QC.NewFolder());
+                Directory.CreateDirectory(Directory.GetCurrentDirectory() + @"\log.txt");
+                Directory.CreateDirectory("log_qc_processer.txt");
+                Task<Worker> connecting = Task.Run(() => QC.Demo("logs-unwritable"));
+                Assert.True(connecting.Wait(TimeSpan.FromSeconds(30)));
+                connecting.Result.UpdateTestSetNew("Root\\Sprint 1", "Missing", new List<QC_Test>());
             }
             finally
             {

@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using QC_Extractor;
@@ -57,6 +59,11 @@ namespace QCClient_Library.Tests
             List<Dictionary<string, string>> rows = xls.GetDataFromExcel("Results");
             Assert.Equal(new[] { "Login", "Login", "Logout" }, rows.Select(r => r["Test"]));
             Assert.Equal("Failed", xls.GetValueFromExcel("Results", "Test", "Logout", "Status"));
+
+            // a header cell left empty keeps the columns after it in their place
+            xls.ReadWrite(new Dictionary<string, string> { { "a", "Test" }, { "b", "" }, { "c", "Status" } }, 0, 0, "tab0");
+            xls.ReadWrite(new Dictionary<string, string> { { "a", "Login" }, { "b", "note" }, { "c", "Passed" } }, 0, 1, "tab0");
+            Assert.Equal("Passed", xls.GetDataFromExcel("tab0").Single()["Status"]);
             HSSFWorkbook book = Open(file);
             Assert.True(book.GetSheet("Results").GetRow(0).GetCell(0).CellStyle.GetFont(book).IsBold);
             Assert.False(book.GetSheet("Results").GetRow(2).GetCell(0).CellStyle.GetFont(book).IsBold);
@@ -81,6 +88,18 @@ namespace QCClient_Library.Tests
             HSSFPicture picture = (HSSFPicture)((HSSFPatriarch)book.GetSheetAt(0).DrawingPatriarch).Children.Single();
             Assert.Equal(2, ((HSSFClientAnchor)picture.Anchor).Col1);
             Assert.Equal(5, ((HSSFClientAnchor)picture.Anchor).Row1);
+
+            // the picture given as its content: a 20x1 bitmap whose bytes all pass as text
+            byte[] bmp = new byte[114];
+            bmp[0] = (byte)'B';
+            bmp[1] = (byte)'M';
+            foreach (int[] field in new[] { new[] { 2, 114 }, new[] { 10, 54 }, new[] { 14, 40 }, new[] { 18, 20 }, new[] { 22, 1 }, new[] { 26, 1 }, new[] { 28, 24 }, new[] { 34, 60 } })
+            {
+                BitConverter.GetBytes(field[1]).CopyTo(bmp, field[0]);
+            }
+            xls.WriteImage(1, 8, Encoding.ASCII.GetString(bmp));
+            book = Open(xls.GetInputWorkBook.FullName);
+            Assert.Equal(bmp, ((HSSFPictureData)book.GetAllPictures().Cast<object>().Last()).Data);
         }
 
         [Fact]
@@ -100,6 +119,12 @@ namespace QCClient_Library.Tests
             Assert.Equal(new[] { "carol", "False" }, Texts(sheet.GetRow(2)));
             Assert.True(sheet.GetRow(0).GetCell(1).CellStyle.GetFont(book).IsBold);
             Assert.False(sheet.GetRow(1).GetCell(0).CellStyle.GetFont(book).IsBold);
+
+            // a book that exists already keeps its sheets, and gets the new one
+            XlsWriter1 again = new XlsWriter1(file);
+            again.ReadWrite(new Dictionary<string, string> { { "bob", "True" } }, 0, 0, "More users");
+            again.Finalize();
+            Assert.Equal(new[] { "More users", "Users" }, new XlsWriter(file).ListSheets());
         }
 
         private static HSSFWorkbook Open(string file)

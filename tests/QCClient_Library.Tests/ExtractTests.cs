@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace QCClient_Library.Tests
@@ -37,6 +39,15 @@ namespace QCClient_Library.Tests
             Assert.Equal(3, tests.Count);
             Assert.All(tests, t => Assert.Equal("Smoke", QC.Value(t, "Test Set (Test Set)")));
             Assert.All(tests, t => Assert.Equal("Root\\Sprint 1", QC.Value(t, "Test Set Folder (Test Set)")));
+
+            // a test whose capture fails is left out, and its task takes the next one
+            int loaded = 0;
+            worker.TestLoaded += (sender, e) =>
+            {
+                if (Interlocked.Increment(ref loaded) == 1)
+                    throw new InvalidOperationException("stopped by the listener");
+            };
+            Assert.Equal(2, worker.RetrieveTestCases("Root\\Sprint 1", false, QC.FieldsOf(worker, "CY"), "Smoke", "TEST LAB", true).Count);
         }
 
         [Fact]

@@ -53,6 +53,20 @@ namespace QCClient_Library.Tests
 
             QC_Test design = worker.RetrieveTestCases("Subject\\Regression", false, QC.FieldsOf(worker, "TS"), "Login", "TEST PLAN")[0];
             Assert.Equal("Done 2", StepValue(design.Steps[1], "Description (Design Step)"));
+
+            // each run step takes the result of the step of its own name, not of one whose name it holds
+            QC_Test check = new QC_Test { TestName = "Check", Status = "Ready" };
+            check.Steps.Add(new QC_Step { StepName = "Check login" });
+            check.Steps.Add(new QC_Step { StepName = "Check" });
+            worker.CreateTestPlan("Subject\\Imported", new List<QC_Test> { check });
+            string checkId = QC.TestId(worker, "Check");
+            worker.CreateTestSet("Root\\Sprint 2", "Checks", new List<QC_Test> { new QC_Test { IDTest = checkId } });
+            QC_Test checkResult = Result(checkId, "Passed", "Failed");
+            checkResult.Steps[0].StepName = "Check login";
+            checkResult.Steps[1].StepName = "Check";
+            worker.UpdateTestSetNew("Root\\Sprint 2", "Checks", new List<QC_Test> { checkResult });
+            QC_Test checkRun = worker.RetrieveTestCases("Root\\Sprint 2", false, QC.FieldsOf(worker, "ST"), "Checks", "TEST LAB")[0];
+            Assert.Equal(new[] { "Passed", "Failed" }, checkRun.Steps.Skip(1).Select(s => StepValue(s, "Status (Test Step)")));
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using TDAPIOLELib;
 using Xunit;
 
 namespace QCClient_Library.Tests
@@ -26,6 +27,12 @@ namespace QCClient_Library.Tests
             Assert.Equal(new[] { "Alpha", "Beta" }, tests.Select(t => QC.Value(t, "Test Name (Test)")));
             Assert.Equal("second", QC.Value(tests[0], "Description (Test)"));
             Assert.Equal("Open again", tests[0].Steps.Single().StepValues.Single(v => v.Name == "Description (Design Step)").Values);
+
+            // a test is updated by its whole name in any case, with or without steps; a name that holds another is a new test
+            worker.CreateTestPlan("Subject\\Imported\\Week 1", new List<QC_Test> { new QC_Test { TestName = "ALPHA", Description = "third", Status = "Ready" }, NewTest("Alp", "short", "Open") });
+            tests = worker.RetrieveTestCases("Subject\\Imported\\Week 1", false, QC.FieldsOf(worker, "TC"), "", "TEST PLAN");
+            Assert.Equal(new[] { "Alpha", "Beta", "Alp" }, tests.Select(t => QC.Value(t, "Test Name (Test)")));
+            Assert.Equal("third", QC.Value(tests[0], "Description (Test)"));
 
             Exception outside = Assert.Throws<Exception>(() => worker.CreateTestPlan("Plans\\Imported", new List<QC_Test> { NewTest("Gamma", "", "") }));
             Assert.Contains("doesn't exist", outside.Message);
@@ -66,6 +73,21 @@ namespace QCClient_Library.Tests
 
             string bySet = QC.NewFolder();
             Assert.Equal(new[] { Path.Combine(bySet, "login.xml"), Path.Combine(bySet, "logout.xml") }, worker.GetAttachedFilesBasedOnTestSet("Root\\Sprint 1", "Smoke", bySet).Values);
+
+            // a download that fails leaves the test checked in (a new server: the failing place stays on disk)
+            string server = "attachments-" + Guid.NewGuid().ToString("N");
+            worker = QC.Demo(server);
+            TDConnection connection = new TDConnection();
+            connection.InitConnectionEx("http://" + server + ":8080/qcbin");
+            connection.ConnectProjectEx("DEFAULT", "DEMO", "admin", "admin");
+            Test login = (Test)((TreeManager)connection.TreeManager)["Subject"].FindTests("Login")[1];
+            Directory.CreateDirectory(((Attachment)((AttachmentFactory)login.Attachments).NewList("")[1]).FileName);
+            Assert.Throws<Exception>(() => worker.GetAttachedFiles("Subject\\Regression", QC.NewFolder(), false));
+            Assert.False(((VCS)login.VCS).IsLocked);
+            Assert.Throws<Exception>(() => worker.GetAttachedFiles("Regression", QC.NewFolder(), true));
+            Assert.False(((VCS)login.VCS).IsLocked);
+            Assert.ThrowsAny<Exception>(() => worker.GetAttachedFilesBasedOnTestSet("Root\\Sprint 1", "Smoke", QC.NewFolder()));
+            Assert.False(((VCS)login.VCS).IsLocked);
         }
     }
 }
