@@ -17,10 +17,6 @@ namespace QCClient_Library
             {
                 var vcs = (VCS)oneTest.VCS;
 
-                string revisionTestFilePath = string.Empty;
-                string historyDirectory = string.Empty;
-                int id = oneTest.ID;
-
                 var testQC = new QC_Test();
 
                 foreach (Fields field in Selected)
@@ -43,8 +39,7 @@ namespace QCClient_Library
                         else
                         {
                             var propValue = oneTest[field.ColumName];
-                            var value = propValue == null ? string.Empty : propValue.ToString();
-                            testValue.Value = value;
+                            testValue.Value = propValue == null ? string.Empty : propValue.ToString();
                         }
                         testQC.TestValues.Add(testValue);
                     }
@@ -56,7 +51,6 @@ namespace QCClient_Library
                             List reqCoverList = oneTest.GetCoverList();
                             if (reqCoverList != null && reqCoverList.Count > 0)
                             {
-                                var reqs = new List<string>();
                                 foreach (Req req in reqCoverList)
                                 {
                                     var testValue = new TestValue();
@@ -124,13 +118,10 @@ namespace QCClient_Library
                                 
                                 step.StepValues.Add(stepValue);
                             }
-
-                            id = aDesignStep.ID;
                         }
 
                         step.StepName = aDesignStep.StepName;
 
-                        var steps_attach = new Dictionary<string, string>();
                         //For each TESTSTEPS Add attachments, if attachments exist
                         if (aDesignStep.HasAttachment)
                         {

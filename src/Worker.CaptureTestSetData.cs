@@ -15,8 +15,6 @@ namespace QCClient_Library
 			{
 				string curTest = oneTest.Test;
 				TestSet curTestSet = oneTest.TestSet as TestSet;
-				string curSet = string.Empty;
-				string curFolderPath = string.Empty;
 				int curTestID = int.Parse(oneTest.ID);
 				QC_Test one_Test = new QC_Test();
 				foreach (var oneField in Selected)
@@ -33,8 +31,7 @@ namespace QCClient_Library
 						else
 						{
 							dynamic a = curTestSet[oneField.ColumName];
-							string b = a == null ? string.Empty : a.ToString();
-							one_Value.Value = b;
+							one_Value.Value = a == null ? string.Empty : a.ToString();
 						}
 
 						one_Test.TestValues.Add(one_Value);
@@ -77,8 +74,7 @@ namespace QCClient_Library
 								StepValue one_Value = new StepValue();
 								one_Value.Name = oneField.DisplayName;
 								dynamic a = one[oneField.ColumName];
-								string b = (a == null? string.Empty:a.ToString());
-								one_Value.Values = b;
+								one_Value.Values = (a == null? string.Empty:a.ToString());
 								List<QC_Step> tempI = one_Test.Steps.Where(x => x.StepName == curName).ToList();
 								if (tempI.Count > 0)
 								{
@@ -91,7 +87,6 @@ namespace QCClient_Library
 							}
 						}
 						current.StepName = one.Name;
-						Dictionary<string, string> dictOfParam = new Dictionary<string, string>();
 						if (one.HasAttachment)
 						{
 							AttachmentFactory fAttach = (AttachmentFactory)one.Attachments;
@@ -143,7 +138,6 @@ namespace QCClient_Library
 							}
 						}
 						current.StepName = one.Name;
-						Dictionary<string, string> dictOfParam = new Dictionary<string, string>();
 						if (one.HasAttachment)
 						{
 							AttachmentFactory fAttach = (AttachmentFactory)one.Attachments;

@@ -176,8 +176,7 @@ namespace QCClient_Library
 
                     foreach (var strPath in StrPathToFolder.Split(new string[] { "\" OR \"" }, StringSplitOptions.RemoveEmptyEntries))
                     {
-                        var strPath1 = strPath;
-                        strPath1 = strPath.Replace("\"", "");
+                        var strPath1 = strPath.Replace("\"", "");
 
                         SubjectNode testFolder = (SubjectNode)treeManager[strPath1];
                         TDFilter tdFilter = ((TestFactory)testFolder.TestFactory).Filter;
@@ -205,7 +204,7 @@ namespace QCClient_Library
                             {
                                 //Set value for current progress (based on steps)
                                 Parameters.CurrentStep = i;
-                                tests.Add((Test)newTest);
+                                tests.Add(newTest);
                                 i++;
                             }
                         }
@@ -299,43 +298,39 @@ namespace QCClient_Library
 
                     foreach (var strPath in StrPathToFolder.Split(new string[] { "\" OR \"" }, StringSplitOptions.RemoveEmptyEntries))
                     {
-                        var strPath1 = strPath;
-                        strPath1 = strPath.Replace("\"", "");
+                        var strPath1 = strPath.Replace("\"", "");
 
                         TestSetFolder testFolder = (TestSetFolder)treeManager[strPath1];
                         TestSetFactory TSFact = (TestSetFactory)testFolder.TestSetFactory;
-                        TDFilter TestSetList = (TDFilter)TSFact.Filter;
+                        TDFilter TestSetFilter = (TDFilter)TSFact.Filter;
 
                         if (FilterFields != null)
                         {
                             foreach (Filters curFltr in FilterFields)
                             {
-                                TestSetList[curFltr.ColumnName] = curFltr.FilterValue;
+                                TestSetFilter[curFltr.ColumnName] = curFltr.FilterValue;
                             }
                         }
 
                         if (!string.IsNullOrEmpty(TestName))
                         {
-                            TestSetList["CY_CYCLE"] = "\"" + TestName + "\"";
+                            TestSetFilter["CY_CYCLE"] = "\"" + TestName + "\"";
                         }
 
                         List tSetFoldList = null;
 
                         try
                         {
-                            tSetFoldList = TSFact.NewList(TestSetList.Text);
+                            tSetFoldList = TSFact.NewList(TestSetFilter.Text);
                         }
-                        catch (Exception e1)
+                        catch (Exception)
                         {
-                            string strTest = e1.Message;
                         }
 
                         if (tSetFoldList == null)
                         {
                             tSetFoldList = TSFact.NewList("");
                         }
-
-                        int intTestSetsCount = tSetFoldList.Count;
 
                         foreach (var tsetfold in tSetFoldList)
                         {
@@ -623,14 +618,11 @@ namespace QCClient_Library
                 {
                     foreach (var strPath in StrPathToFolder.Split(new string[] { "\" OR \"" }, StringSplitOptions.RemoveEmptyEntries))
                     {
-                        var strPath1 = strPath;
-                        strPath1 = strPath.Replace("\"", "");
+                        var strPath1 = strPath.Replace("\"", "");
 
                         ReqFactory rf = (ReqFactory)TDCON.ReqFactory;
-                        var strPath2 = strPath1;
-                        List<Req> toplevelreqs = GetSubReqs(strPath2, rf);
-                        ReqFactory rf1 = (ReqFactory)TDCON.ReqFactory;
-                        List<Req> lc = GetChildReq(toplevelreqs, rf1);
+                        List<Req> toplevelreqs = GetSubReqs(strPath1, rf);
+                        List<Req> lc = GetChildReq(toplevelreqs, rf);
 
                         foreach (Req r in lc)
                         {
@@ -917,41 +909,39 @@ namespace QCClient_Library
                         foreach (var relfold in RelFoldList)
                         {
                             ReleaseFolder RelFold = relfold as ReleaseFolder;
-                            string RelFoldTemp = RelFold.Name.ToString();
-                            RelFoldName.Add(RelFoldTemp);
+                            RelFoldName.Add(RelFold.Name);
                         }
 
                         //Get a list of all the releases in the release folder
                         TDFilter ReleaseFilter = RelFoldFact.Filter as TDFilter;
                         ReleaseFilter["RF_NAME"] = strPath;
                         List<Release> relList = new List<Release>();
-                        List RelList = RelFoldFact.NewList(ReleaseFilter.Text);
+                        List MatchingRelFoldList = RelFoldFact.NewList(ReleaseFilter.Text);
 
-                        foreach (var relfold in RelList)
+                        foreach (var relfold in MatchingRelFoldList)
                         {
 
                             ReleaseFolder RelFold = relfold as ReleaseFolder;
                             ReleaseFactory RelFact = RelFold.ReleaseFactory as ReleaseFactory;
 
-                            List RelFoldsList = RelFact.NewList("");
+                            List RelFoldReleases = RelFact.NewList("");
 
-                            foreach (var rel in RelFoldsList)
+                            foreach (var rel in RelFoldReleases)
                             {
                                 relList.Add(rel as Release);
                             }
                         }
 
-                        var strPath1 = strPath;
-                        strPath1 = strPath.Replace("\"", "");
-                        TDFilter TestSetList = (TDFilter)TSetFact.Filter;
-                        TestSetList["CY_ASSIGN_RCYC"] = "^" + strPath1 + "^";
+                        var strPath1 = strPath.Replace("\"", "");
+                        TDFilter TestSetFilter = (TDFilter)TSetFact.Filter;
+                        TestSetFilter["CY_ASSIGN_RCYC"] = "^" + strPath1 + "^";
 
                         TestSetTreeManager TestSetMgr = (TestSetTreeManager)TDCON.TestSetTreeManager;
                         TestSetFolder RootTestSetFolder = (TestSetFolder)TestSetMgr["Root"];
-                        List TestSetList2 = RootTestSetFolder.FindTestSets("", false, TestSetList.Text);
+                        List TestSetList = RootTestSetFolder.FindTestSets("", false, TestSetFilter.Text);
 
 
-                        foreach (TestSet TestSet in TestSetList2)
+                        foreach (TestSet TestSet in TestSetList)
                         {
                             TSTestFactory TSTestFactory = (TSTestFactory)TestSet.TSTestFactory;
                             List TestList = TSTestFactory.NewList("");
@@ -1221,13 +1211,13 @@ namespace QCClient_Library
                         }
 
                         ReqFactory ReqFact = (ReqFactory)TDCON.ReqFactory;
-                        List RelList2 = ReqFact.Find(0, "RQ_TARGET_RCYC", "^" + strPath1 + "^", 0, 100);
+                        List ReqList = ReqFact.Find(0, "RQ_TARGET_RCYC", "^" + strPath1 + "^", 0, 100);
 
-                        foreach (string ReqList in RelList2)
+                        foreach (string ReqEntry in ReqList)
                         {
                             TDFilter RQ_Filter = (TDFilter)ReqFact.Filter;
 
-                            RQ_Filter["RQ_REQ_ID"] = ReqList.Split(',')[0];
+                            RQ_Filter["RQ_REQ_ID"] = ReqEntry.Split(',')[0];
 
                             List CoverList = ReqFact.GetCoverageTestsByReqFilter(RQ_Filter.Text);
 

@@ -12,11 +12,11 @@ namespace QCClient_Library
 {
     public partial class Worker
     {
-        #region GetFilters
+        #region GetListOfUnranScripts
         public List<QC_Test> GetListOfUnranScripts(string PathToTestLabFolder, List<Fields> ExportValues)
         {
-            List<int> AtrKeywordsIDs = new List<int>(); // List of Keywords for Automated Test 
-            List<int> NAtrKeywordsIDs = new List<int>(); // List of Keywords for not automated tests
+            List<int> AutomatedTestIDs = new List<int>(); // List of IDs of automated tests in test sets
+            List<int> NotAutomatedTestIDs = new List<int>(); // List of IDs of not automated tests in test sets
             List<QC_Test> TestsCollection = new List<QC_Test>(); // List of Tests
 
             dynamic _tsTreeManager = TDCON.TestSetTreeManager;
@@ -25,25 +25,23 @@ namespace QCClient_Library
 
             foreach (dynamic _ts in _tList) // foreach Test Sets in the folder
             {
-                dynamic tset = _ts;
-                dynamic _tsTestFactory = tset.TSTestFactory;
+                dynamic _tsTestFactory = _ts.TSTestFactory;
                 dynamic list = _tsTestFactory.NewList(null);
                 foreach (dynamic _ts_test in list) // foreach Test Set Tests
                 {
-                    dynamic ts_test = _ts_test;
-                    dynamic _test = ts_test.Test;
+                    dynamic _test = _ts_test.Test;
                     if (_test.Type == "AUTOMATED") //Capturing a list of tests with AUTOMATION types
                     {
-                        if (!(AtrKeywordsIDs.Contains(_test.ID))) //Checking for the test in the list. If yes - next iteration
+                        if (!(AutomatedTestIDs.Contains(_test.ID))) //Checking for the test in the list. If yes - next iteration
                         {
-                            AtrKeywordsIDs.Add(_test.ID);
+                            AutomatedTestIDs.Add(_test.ID);
                         }
                     }
                     else
                     {
-                        if (!(NAtrKeywordsIDs.Contains(_test.ID))) //Checking for the test in the list. If yes - next iteration
+                        if (!(NotAutomatedTestIDs.Contains(_test.ID))) //Checking for the test in the list. If yes - next iteration
                         {
-                            NAtrKeywordsIDs.Add(_test.ID);
+                            NotAutomatedTestIDs.Add(_test.ID);
                         }
                     }
                 }
@@ -55,15 +53,11 @@ namespace QCClient_Library
             dynamic _subject = _tMan["Subject"];
             dynamic _tList1 = _subject.FindTests(null, false, null);
 
-            int i = 0;
-
-            foreach (dynamic oneTest in _tList1)
+            foreach (dynamic _test in _tList1)
             {
-                i += 1;
                 try
                 {
-                    dynamic _test = oneTest;
-                    if ((_test.Type == "AUTOMATED") & !(AtrKeywordsIDs.Contains(_test.ID)) & !((NAtrKeywordsIDs.Contains(_test.ID))))
+                    if ((_test.Type == "AUTOMATED") & !(AutomatedTestIDs.Contains(_test.ID)) & !((NotAutomatedTestIDs.Contains(_test.ID))))
                     {
                         QC_Test temp = new QC_Test();
 
@@ -107,17 +101,7 @@ namespace QCClient_Library
                 }
         }
 
-        #region Linq
-        private static bool HasCustomfield(RemoteCustomFieldValue x)
-        {
-            return x.customfieldId == "customfield_12210";
-        }
-
-        private static bool Match(Fields x)
-        {
-            return x.DisplayName.ToUpper().Contains("CURRENT DEFECT") & x.Type == "TS";
-        }
-
+        #region BugField
         private class BugField
         {
             public string Column;

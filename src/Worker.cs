@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using QCClient_Library;
-
 namespace QCClient_Library
 {
-    public partial class Worker :object
+    public partial class Worker
     {
         private TDAPIOLELib.TDConnection TDCON;
         private int intTotalNumberOfTests;
@@ -36,7 +34,7 @@ namespace QCClient_Library
 
             foreach (TDAPIOLELib.CustomizationUser user in list_users.Users)
             {
-                users_list.Add(user.Name.ToString(), user.IsActive.ToString());
+                users_list.Add(user.Name, user.IsActive.ToString());
             }
 
             return users_list;
@@ -160,9 +158,9 @@ namespace QCClient_Library
             TDCON.Logout();
         }
 
-        public bool Connect(string strDomain, string strPass)
+        public bool Connect(string strDomain, string strProject)
         {
-            TDCON.Connect(strDomain, strPass);
+            TDCON.Connect(strDomain, strProject);
 
             if (TDCON.Connected)
                 return true;
@@ -276,8 +274,8 @@ namespace QCClient_Library
                             foreach (object ss in oTest)
                             {
                                 TDAPIOLELib.TestSet tmpTest = (TDAPIOLELib.TestSet)ss;
-                                TDAPIOLELib.TestSetFolder tempTestStetFolder = (TDAPIOLELib.TestSetFolder)tmpTest.TestSetFolder;
-                                if (tempTestStetFolder.Name.CompareTo(tmp.Name) == 0)
+                                TDAPIOLELib.TestSetFolder tempTestSetFolder = (TDAPIOLELib.TestSetFolder)tmpTest.TestSetFolder;
+                                if (tempTestSetFolder.Name.CompareTo(tmp.Name) == 0)
                                     lsTemp.Add(tmpTest.Name);
                             }
                         }
