@@ -108,7 +108,7 @@ namespace QCClient_Library
                         BlockingFail = BlockingFail + lTestSet.Count;
                         if (Defects.ToUpper() == "TRUE")
                         {
-                            List<string> Defects_1 = GetDeffects(lTestSet, "Blocking Fail", DefectStepColumn);
+                            List<string> Defects_1 = GetDefects(lTestSet, "Blocking Fail", DefectStepColumn);
                             if (Defects_1.Count > 0)
                             {
                                 BlockingFail_Def = BlockingFail_Def + Defects_1.Count;
@@ -126,7 +126,7 @@ namespace QCClient_Library
                         Blocked = Blocked + lTestSet.Count;
                         if (Defects.ToUpper() == "TRUE")
                         {
-                            List<string> Defects_2 = GetDeffects(lTestSet, "Blocked", DefectStepColumn);
+                            List<string> Defects_2 = GetDefects(lTestSet, "Blocked", DefectStepColumn);
                             if (Defects_2.Count > 0)
                             {
                                 Blocked_Def = Blocked_Def + Defects_2.Count;
@@ -144,7 +144,7 @@ namespace QCClient_Library
                         OldFailed = OldFailed + lTestSet.Count;
                         if (Defects.ToUpper() == "TRUE")
                         {
-                            List<string> Defects_3 = GetDeffects(lTestSet, "Old Fail", DefectStepColumn);
+                            List<string> Defects_3 = GetDefects(lTestSet, "Old Fail", DefectStepColumn);
                             if (Defects_3.Count > 0)
                             {
                                 OldFailed_Def = OldFailed_Def + Defects_3.Count;
@@ -162,7 +162,7 @@ namespace QCClient_Library
                         NewFailed = NewFailed + lTestSet.Count;
                         if (Defects.ToUpper() == "TRUE")
                         {
-                            List<string> Defects_4 = GetDeffects(lTestSet, "Failed", DefectStepColumn);
+                            List<string> Defects_4 = GetDefects(lTestSet, "Failed", DefectStepColumn);
                             if (Defects_4.Count > 0)
                             {
                                 NewFailed_Def = NewFailed_Def + Defects_4.Count;
@@ -180,7 +180,7 @@ namespace QCClient_Library
                         KnownFailed = KnownFailed + lTestSet.Count;
                         if (Defects.ToUpper() == "TRUE")
                         {
-                            List<string> Defects_5 = GetDeffects(lTestSet, "Known Fail", DefectStepColumn);
+                            List<string> Defects_5 = GetDefects(lTestSet, "Known Fail", DefectStepColumn);
                             if (Defects_5.Count > 0)
                             {
                                 KnownFailed_Def = KnownFailed_Def + Defects_5.Count;
@@ -238,9 +238,9 @@ namespace QCClient_Library
 
         }
 
-        List<string> GetDeffects(List lTestSet, string Status, string StepDefectColumn)
+        List<string> GetDefects(List lTestSet, string Status, string StepDefectColumn)
         {
-            List<string> Deffect = new List<string>();
+            List<string> defects = new List<string>();
             foreach (TSTest item in lTestSet)
             {
                 RunFactory rFact = (RunFactory)item.RunFactory;
@@ -261,7 +261,7 @@ namespace QCClient_Library
                                 {
                                     foreach (var Defect1 in StepDefects.Split(','))
                                     {
-                                        Deffect.Add(Defect1.Trim() + "|" + item.TestName);
+                                        defects.Add(Defect1.Trim() + "|" + item.TestName);
                                     }
                                 }
                             }
@@ -269,7 +269,7 @@ namespace QCClient_Library
                     }
                 }
             }
-            return Deffect;
+            return defects;
         }
     }
 }

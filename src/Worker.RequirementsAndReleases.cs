@@ -115,7 +115,7 @@ namespace QCClient_Library
                 }
                 return result;
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
                 return null;
             }
@@ -134,7 +134,7 @@ namespace QCClient_Library
                 try
                 {
                     Req relF = (Req)item;
-                    if ((relF).TypeId == "Folder" | (relF).TypeId == "Group")
+                    if (relF.TypeId == "Folder" | relF.TypeId == "Group")
                     {
                         result.Add(relF);
                     }
@@ -159,7 +159,7 @@ namespace QCClient_Library
                     try
                     {
                         Req re = (Req)relF;
-                        if ((re).TypeId == "Folder" | (re).TypeId == "Group")
+                        if (re.TypeId == "Folder" | re.TypeId == "Group")
                         {
                             result.AddRange(GetChildReq(myReqFactory, re.ID.ToString()));
                         }
@@ -168,7 +168,7 @@ namespace QCClient_Library
                     catch (System.Exception)
                     {
 
-                        result.AddRange(GetChildReq(myReqFactory, ((string)relF).Split(',')[0])); ;
+                        result.AddRange(GetChildReq(myReqFactory, ((string)relF).Split(',')[0]));
                     }
                 }
             }
@@ -285,7 +285,7 @@ namespace QCClient_Library
             for (int i = 0; i < ChildFolders.Count; i++)
             {
                 bool isFolderExist = false;
-                List reqFolders = myReqFactory.GetChildrenList(Convert.ToInt32(id));
+                List reqFolders = myReqFactory.GetChildrenList(id);
                 foreach (var item in reqFolders)
                 {
                     try
@@ -293,15 +293,15 @@ namespace QCClient_Library
                         Req relF = (Req)item;
                         if (ChildFolders.Last() != ChildFolders[i])
                         {
-                            if (((Req)relF).Name.ToUpper() == ChildFolders[i + 1].ToUpper() && (((Req)relF).TypeId == "Folder" | ((Req)relF).TypeId == "Group"))
+                            if (relF.Name.ToUpper() == ChildFolders[i + 1].ToUpper() && (relF.TypeId == "Folder" | relF.TypeId == "Group"))
                             {
-                                id = ((Req)relF).ID;
+                                id = relF.ID;
                                 isFolderExist = true;
                             }
                         }
                         else
                         {
-                            result.Add(((Req)relF).Name);
+                            result.Add(relF.Name);
                         }
                     }
                     catch (System.Exception)
@@ -322,7 +322,7 @@ namespace QCClient_Library
         /// Проверка существования подпапки в прописанном пути
         /// </summary>
         /// <param name="path">Путь к директории</param>
-        public List<Req> GetSubReqs(string path, ReqFactory myRecFactory)
+        public List<Req> GetSubReqs(string path, ReqFactory myReqFactory)
         {
             int id = 0;
 
@@ -333,7 +333,7 @@ namespace QCClient_Library
             for (int i = 0; i < ChildFolders.Count; i++)
             {
                 bool isFolderExist = false;
-                List reqFolders = myRecFactory.GetChildrenList(Convert.ToInt32(id));
+                List reqFolders = myReqFactory.GetChildrenList(id);
                 foreach (var item in reqFolders)
                 {
                     try
@@ -344,9 +344,9 @@ namespace QCClient_Library
                             result.Add(relF);
                         }
 
-                        if (ChildFolders.Last() != ChildFolders[i] && ((Req)relF).Name.ToUpper() == ChildFolders[i + 1].ToUpper() && (((Req)relF).TypeId == "Folder" | ((Req)relF).TypeId == "Group"))
+                        if (ChildFolders.Last() != ChildFolders[i] && relF.Name.ToUpper() == ChildFolders[i + 1].ToUpper() && (relF.TypeId == "Folder" | relF.TypeId == "Group"))
                         {
-                            id = ((Req)relF).ID;
+                            id = relF.ID;
                             isFolderExist = true;
                         }
 
@@ -367,7 +367,7 @@ namespace QCClient_Library
                     foreach (var item in reqFolders)
                     {
                         Req relF = (Req)item;
-                        if (((Req)relF).Name.ToUpper() == ChildFolders.Last().ToUpper())
+                        if (relF.Name.ToUpper() == ChildFolders.Last().ToUpper())
                         {
                             result.Add(relF);
                         }

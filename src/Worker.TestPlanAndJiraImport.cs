@@ -18,7 +18,7 @@ namespace QCClient_Library
     {
         public void CreateTestPlan(
             string strPath,
-            List<QC_Test> dictDataForTestPlan)
+            List<QC_Test> listDataForTestPlan)
         {
 
             if (TDCON.Connected)
@@ -52,7 +52,7 @@ namespace QCClient_Library
 
 
 
-                            foreach (QC_Test m_Test in dictDataForTestPlan)
+                            foreach (QC_Test m_Test in listDataForTestPlan)
                             {
                                 if (oneTest.Name.Equals(m_Test.TestName, StringComparison.InvariantCultureIgnoreCase))
                                 {
@@ -86,11 +86,11 @@ namespace QCClient_Library
                             oneTest.UnLockObject();
                         }
 
-                        List<QC_Test> testsForAdd = dictDataForTestPlan;
+                        List<QC_Test> testsForAdd = listDataForTestPlan;
 
                         foreach (var oneUpdateTest in m_ListTests)
                         {
-                            var index = dictDataForTestPlan.FindIndex(z => z.TestName.Equals(((Test)oneUpdateTest).Name, StringComparison.InvariantCultureIgnoreCase));
+                            var index = listDataForTestPlan.FindIndex(z => z.TestName.Equals(((Test)oneUpdateTest).Name, StringComparison.InvariantCultureIgnoreCase));
                             if (index != -1)
                             {
                                 testsForAdd.RemoveAt(index);
@@ -133,7 +133,7 @@ namespace QCClient_Library
                     }
                     else
                     {
-                        foreach (QC_Test m_Test in dictDataForTestPlan)
+                        foreach (QC_Test m_Test in listDataForTestPlan)
                         {
 
                             TestFactory testFactory = (TestFactory)m_SubjectNode.TestFactory;
@@ -228,20 +228,20 @@ namespace QCClient_Library
 
             List<BugField> BugFields = new List<BugField>();
 
-            List BugFilds = TDCON["BUG"];
+            List bugFieldList = TDCON["BUG"];
 
             //Перебираем поля бага и заполняем BugFields
-            foreach (TDField field in BugFilds)
+            foreach (TDField field in bugFieldList)
             {
 
-                IFieldProperty fieldProperrty = field.Property;
+                IFieldProperty fieldProperty = field.Property;
 
-                if ((!String.IsNullOrEmpty(fieldProperrty.UserLabel)))
+                if ((!String.IsNullOrEmpty(fieldProperty.UserLabel)))
                 {
 
                     BugFields.Add(new BugField());
-                    BugFields.Last().DisplayName = fieldProperrty.UserLabel;
-                    BugFields.Last().Column = fieldProperrty.DBColumnName;
+                    BugFields.Last().DisplayName = fieldProperty.UserLabel;
+                    BugFields.Last().Column = fieldProperty.DBColumnName;
                 }
             }
 
@@ -253,16 +253,16 @@ namespace QCClient_Library
                 try
                 {
 
-                    Bug Bug1 = (Bug)bugFactory.AddItem(System.DBNull.Value);
-                    foreach (BugField bug in BugFields)
+                    Bug bug = (Bug)bugFactory.AddItem(System.DBNull.Value);
+                    foreach (BugField bugField in BugFields)
                     {
 
-                        if (bug.DisplayName == "Status") Bug1[ bug.Column ] = issue.status;
-                        if (bug.DisplayName == "Assigned To")
+                        if (bugField.DisplayName == "Status") bug[ bugField.Column ] = issue.status;
+                        if (bugField.DisplayName == "Assigned To")
                         {
                             try
                             {
-                                Bug1[ bug.Column ] = issue.assignee;
+                                bug[ bugField.Column ] = issue.assignee;
                             }
                             catch
                             {
@@ -270,38 +270,37 @@ namespace QCClient_Library
                             }
 
                         }
-                        if (bug.DisplayName == "Description") Bug1[ bug.Column ] = issue.description;
-                        if (bug.DisplayName == "Detected By")
+                        if (bugField.DisplayName == "Description") bug[ bugField.Column ] = issue.description;
+                        if (bugField.DisplayName == "Detected By")
                         {
                             try
                             {
-                                Bug1[ bug.Column ] = issue.reporter;
+                                bug[ bugField.Column ] = issue.reporter;
                             }
                             catch
                             {
                                 WriteLog("Error : User \"" + issue.reporter + "\" not registered in QC");
                             }
                         }
-                        if (bug.DisplayName == "Detected in Version") Bug1[ bug.Column ] = issue.affectsVersions;
-                        if (bug.DisplayName == "Detected on Date") Bug1[ bug.Column ] = issue.created;
-                        if (bug.DisplayName == "Priority") Bug1[ bug.Column ] = issue.priority;
-                        if (bug.DisplayName == "Project") Bug1[ bug.Column ] = issue.project;
+                        if (bugField.DisplayName == "Detected in Version") bug[ bugField.Column ] = issue.affectsVersions;
+                        if (bugField.DisplayName == "Detected on Date") bug[ bugField.Column ] = issue.created;
+                        if (bugField.DisplayName == "Priority") bug[ bugField.Column ] = issue.priority;
+                        if (bugField.DisplayName == "Project") bug[ bugField.Column ] = issue.project;
 
-                        if (bug.DisplayName == "Summary")
+                        if (bugField.DisplayName == "Summary")
                         {
 
 
-                            Bug1[ bug.Column ] = issue.key + " " + issue.summary;
+                            bug[ bugField.Column ] = issue.key + " " + issue.summary;
 
 
                             try
                             {
                                 TDFilter filter = ( TDFilter ) bugFactory.Filter;
-                                filter[ bug.Column ] = "\"" + issue.key + " " + issue.summary + "\"";
+                                filter[ bugField.Column ] = "\"" + issue.key + " " + issue.summary + "\"";
 
                                 //Находим существующие баги и удаляем
-                                List defectsList;
-                                defectsList = bugFactory.NewList(filter.Text);
+                                List defectsList = bugFactory.NewList(filter.Text);
 
                                 foreach (Bug found in defectsList)
                                 {
@@ -315,24 +314,24 @@ namespace QCClient_Library
                             {
                             }
                         }
-                        if (bug.DisplayName == "Severity")
+                        if (bugField.DisplayName == "Severity")
                         {
 
                             try
                             {
-                                Bug1[ bug.Column ] =
+                                bug[ bugField.Column ] =
                                     issue.customFieldValues.Where(x => x.customfieldId == "customfield_12210").ToList()
                                         .Last().values[ 0 ];
                             }
                             catch
                             {
-                                Bug1[ bug.Column ] = "P4";
+                                bug[ bugField.Column ] = "P4";
                             }
                         }
                     }
 
-                    Bug1.Post();
-                    WriteLog("Defects added : " + Bug1.Summary);
+                    bug.Post();
+                    WriteLog("Defects added : " + bug.Summary);
                 }
                 catch (Exception ex)
                 {
@@ -343,7 +342,7 @@ namespace QCClient_Library
 
             WriteLog("Defects adding to QC completed");
         }
-        public void CreateRequiremants(List<RemoteIssue> Defects, string Folder)
+        public void CreateRequiremants(List<RemoteIssue> Issues, string Folder)
         {
 
 
@@ -355,13 +354,13 @@ namespace QCClient_Library
             ReqFactory reqFactory = (ReqFactory)TDCON.ReqFactory;
             int parentID = 0;
 
-            List<string> Path = Folder.Split('\\').ToList();
+            List<string> pathParts = Folder.Split('\\').ToList();
 
-            for (int i = 0; i < Path.Count; i++)
+            for (int i = 0; i < pathParts.Count; i++)
             {
                 bool found = false;
 
-                TDAPIOLELib.List reqList = reqFactory.GetChildrenList(Convert.ToInt32(parentID));
+                TDAPIOLELib.List reqList = reqFactory.GetChildrenList(parentID);
 
                 foreach (var o in reqList)
                 {
@@ -369,13 +368,13 @@ namespace QCClient_Library
                     {
                         Req requirement = (Req)o;
 
-                        if (Path.Last() == Path[ i ])
+                        if (pathParts.Last() == pathParts[ i ])
                         {
                             break;
                         }
 
 
-                        if (Path.Last() != Path[ i ] && requirement.Name.ToUpper() == Path[ i + 1 ].ToUpper() &&
+                        if (pathParts.Last() != pathParts[ i ] && requirement.Name.ToUpper() == pathParts[ i + 1 ].ToUpper() &&
                             (requirement.TypeId == "Folder" | requirement.TypeId == "Group"))
                         {
                             parentID = requirement.ID;
@@ -389,16 +388,16 @@ namespace QCClient_Library
                 }
 
 
-                if ((!found) && i < Path.Count - 1)
+                if ((!found) && i < pathParts.Count - 1)
                 {
                     Req parent = (Req)reqFactory.AddItem(System.DBNull.Value);
                     parent.TypeId = "Folder";
-                    parent.Name = Path[ i + 1 ];
+                    parent.Name = pathParts[ i + 1 ];
                     parent.ParentId = parentID;
                     parent.Post();
                     parentID = parent.ID;
                 }
-                else if ((!found) && i >= Path.Count - 1)
+                else if ((!found) && i >= pathParts.Count - 1)
                 {
                     break;
                 }
@@ -410,7 +409,7 @@ namespace QCClient_Library
 
 
             //Добавляем реквайремент
-            foreach (RemoteIssue rem in Defects)
+            foreach (RemoteIssue rem in Issues)
             {
 
                 try
