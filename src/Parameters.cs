@@ -23,7 +23,7 @@ namespace QCClient_Library
 
          public static string ExtForExcel
          {
-             get { return ".msexcel"; }
+             get { return ".xls"; }
          }
          #region Steps
          /// <summary>

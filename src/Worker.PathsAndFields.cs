@@ -69,8 +69,8 @@ namespace QCClient_Library
 
                                 SubjectNode folder = (SubjectNode)TestTree[pathFolder.Substring(0, pathFolder.LastIndexOf('\\'))];
 
-                                List busCompList = ((ISubjectNode2)folder).FindChildren(partToCheck[i], false, "");
-                                if ((busCompList == null || !busCompList.Cast<SubjectNode>().Any(child => child.Name.Equals(partToCheck[i], StringComparison.OrdinalIgnoreCase))) && partToCheck[i].Length>0)
+                                List children = ((ISubjectNode2)folder).FindChildren(partToCheck[i], false, "");
+                                if ((children == null || !children.Cast<SubjectNode>().Any(child => child.Name.Equals(partToCheck[i], StringComparison.OrdinalIgnoreCase))) && partToCheck[i].Length>0)
                                 {
                                     folder.AddNode(partToCheck[i]);
                                 }
@@ -114,8 +114,8 @@ namespace QCClient_Library
 
                             TestSetFolder folder = (TestSetFolder)TestSetTree[pathFolder.Substring(0, pathFolder.LastIndexOf('\\'))];
 
-                            List busCompList = ((ITestSetFolder4)folder).FindChildren(partToCheck[i], false, "");
-                            if ((busCompList == null || !busCompList.Cast<TestSetFolder>().Any(child => child.Name.Equals(partToCheck[i], StringComparison.OrdinalIgnoreCase))) && partToCheck[i].Length>0)
+                            List children = ((ITestSetFolder4)folder).FindChildren(partToCheck[i], false, "");
+                            if ((children == null || !children.Cast<TestSetFolder>().Any(child => child.Name.Equals(partToCheck[i], StringComparison.OrdinalIgnoreCase))) && partToCheck[i].Length>0)
                             {
                                 folder.AddNode(partToCheck[i]);
                             }
@@ -146,17 +146,16 @@ namespace QCClient_Library
             if (TDCON.Connected)
             {
 
-                List busCompList = TDCON["CYCLE"];
+                List testSetFields = TDCON["CYCLE"];
 
-                foreach (ITDField item in busCompList)
+                foreach (ITDField item in testSetFields)
                 {
-                    string strLabel = item.Name;
-                    IFieldProperty itx = item.Property;
-                    if (!string.IsNullOrEmpty(itx.UserLabel))
+                    IFieldProperty fieldProperty = item.Property;
+                    if (!string.IsNullOrEmpty(fieldProperty.UserLabel))
                     {
                         Fields fld = new Fields();
-                        fld.DisplayName = itx.UserLabel;
-                        fld.ColumName = itx.DBColumnName;
+                        fld.DisplayName = fieldProperty.UserLabel;
+                        fld.ColumName = fieldProperty.DBColumnName;
                         fld.Type = "CY";
 
                         lstFields.Add(fld);
@@ -165,18 +164,15 @@ namespace QCClient_Library
 
 
 
-                List busCompListh = TDCON["TEST"];
-                List<string> Templist = new List<string>();
-                foreach (ITDField item in busCompListh)
+                List testFields = TDCON["TEST"];
+                foreach (ITDField item in testFields)
                 {
-                    string strLabel = item.Name;
-                    IFieldProperty itx = item.Property;
-                    if (itx.DBColumnName != "TS_STEPS" && !string.IsNullOrEmpty(itx.UserLabel))
+                    IFieldProperty fieldProperty = item.Property;
+                    if (fieldProperty.DBColumnName != "TS_STEPS" && !string.IsNullOrEmpty(fieldProperty.UserLabel))
                     {
                         Fields fld = new Fields();
-                        fld.DisplayName = itx.UserLabel;
-                        Templist.Add(itx.UserLabel);
-                        fld.ColumName = itx.DBColumnName;
+                        fld.DisplayName = fieldProperty.UserLabel;
+                        fld.ColumName = fieldProperty.DBColumnName;
                         fld.Type = "TC";
 
                         lstFields.Add(fld);
@@ -185,18 +181,15 @@ namespace QCClient_Library
 
 
 
-                List busCompListhr = TDCON["REQ"];
-                List<string> ReqList = new List<string>();
-                foreach (ITDField item in busCompListhr)
+                List reqFields = TDCON["REQ"];
+                foreach (ITDField item in reqFields)
                 {
-                    string strLabel = item.Name;
-                    IFieldProperty itx = item.Property;
-                    if (!string.IsNullOrEmpty(itx.UserLabel))
+                    IFieldProperty fieldProperty = item.Property;
+                    if (!string.IsNullOrEmpty(fieldProperty.UserLabel))
                     {
                         Fields fld = new Fields();
-                        fld.DisplayName = itx.UserLabel;
-                        ReqList.Add(itx.UserLabel);
-                        fld.ColumName = itx.DBColumnName;
+                        fld.DisplayName = fieldProperty.UserLabel;
+                        fld.ColumName = fieldProperty.DBColumnName;
                         fld.Type = "RQ";
 
                         lstFields.Add(fld);
@@ -204,19 +197,16 @@ namespace QCClient_Library
                 }
 
 
-                List busCompListhrr = TDCON["RUN"];
-                List<string> RunList = new List<string>();
-                foreach (ITDField item in busCompListhrr)
+                List runFields = TDCON["RUN"];
+                foreach (ITDField item in runFields)
                 {
-                    string strLabel = item.Name;
-                    IFieldProperty itx = item.Property;
+                    IFieldProperty fieldProperty = item.Property;
 
-                    if (!string.IsNullOrEmpty(itx.UserLabel))
+                    if (!string.IsNullOrEmpty(fieldProperty.UserLabel))
                     {
                         Fields fld = new Fields();
-                        fld.DisplayName = itx.UserLabel;
-                        RunList.Add(itx.UserLabel);
-                        fld.ColumName = itx.DBColumnName;
+                        fld.DisplayName = fieldProperty.UserLabel;
+                        fld.ColumName = fieldProperty.DBColumnName;
                         fld.Type = "RN";
 
                         lstFields.Add(fld);
@@ -224,18 +214,17 @@ namespace QCClient_Library
                 }
 
 
-                List busCompListhrrr = TDCON["DESSTEPS"];
+                List designStepFields = TDCON["DESSTEPS"];
 
-                foreach (ITDField item in busCompListhrrr)
+                foreach (ITDField item in designStepFields)
                 {
-                    string strLabel = item.Name;
-                    IFieldProperty itx = item.Property;
+                    IFieldProperty fieldProperty = item.Property;
 
-                    if (!string.IsNullOrEmpty(itx.UserLabel))
+                    if (!string.IsNullOrEmpty(fieldProperty.UserLabel))
                     {
                         Fields fld = new Fields();
-                        fld.DisplayName = itx.UserLabel;
-                        fld.ColumName = itx.DBColumnName;
+                        fld.DisplayName = fieldProperty.UserLabel;
+                        fld.ColumName = fieldProperty.DBColumnName;
                         fld.Type = "TS";
 
                         lstFields.Add(fld);
@@ -244,18 +233,17 @@ namespace QCClient_Library
 
 
 
-                List busCompListhrrrr = TDCON["STEP"];
+                List stepFields = TDCON["STEP"];
 
-                foreach (ITDField item in busCompListhrrrr)
+                foreach (ITDField item in stepFields)
                 {
-                    string strLabel = item.Name;
-                    IFieldProperty itx = item.Property;
+                    IFieldProperty fieldProperty = item.Property;
 
-                    if (itx.DBColumnName != "ST_OBJ_ID" && !string.IsNullOrEmpty(itx.UserLabel))
+                    if (fieldProperty.DBColumnName != "ST_OBJ_ID" && !string.IsNullOrEmpty(fieldProperty.UserLabel))
                     {
                         Fields fld = new Fields();
-                        fld.DisplayName = itx.UserLabel;
-                        fld.ColumName = itx.DBColumnName;
+                        fld.DisplayName = fieldProperty.UserLabel;
+                        fld.ColumName = fieldProperty.DBColumnName;
                         fld.Type = "ST";
 
                         lstFields.Add(fld);
@@ -263,18 +251,17 @@ namespace QCClient_Library
                 }
 
 
-                List busCompListhrrrrr = TDCON["RELEASES"];
+                List releaseFields = TDCON["RELEASES"];
 
-                foreach (ITDField item in busCompListhrrrrr)
+                foreach (ITDField item in releaseFields)
                 {
-                    string strLabel = item.Name;
-                    IFieldProperty itx = item.Property;
+                    IFieldProperty fieldProperty = item.Property;
 
-                    if (!string.IsNullOrEmpty(itx.UserLabel))
+                    if (!string.IsNullOrEmpty(fieldProperty.UserLabel))
                     {
                         Fields fld = new Fields();
-                        fld.DisplayName = itx.UserLabel;
-                        fld.ColumName = itx.DBColumnName;
+                        fld.DisplayName = fieldProperty.UserLabel;
+                        fld.ColumName = fieldProperty.DBColumnName;
                         fld.Type = "RL";
 
 
@@ -282,20 +269,6 @@ namespace QCClient_Library
                     }
                 }
 
-
-            }
-
-            Dictionary<string, int> dict = new Dictionary<string, int>();
-            foreach (Fields field in lstFields)
-            {
-                if (dict.ContainsKey(field.DisplayName))
-                {
-                    dict[field.DisplayName] = dict[field.DisplayName] + 1;
-                }
-                else
-                {
-                    dict.Add(field.DisplayName, 1);
-                }
 
             }
 
@@ -346,11 +319,10 @@ namespace QCClient_Library
 
             foreach (string item in Range)
             {
-                string Res = item;
-                Res = item.Replace(@"""", "");
-                TestSetFolder releaseFolder = (TestSetFolder)TestSetTree[Res];
+                string Res = item.Replace(@"""", "");
+                TestSetFolder testSetFolder = (TestSetFolder)TestSetTree[Res];
 
-                List tsList = ((ITestSetFolder4)releaseFolder).FindTestSets("", false, "");
+                List tsList = ((ITestSetFolder4)testSetFolder).FindTestSets("", false, "");
 
                 foreach (TestSet ts in tsList)
                 {
