@@ -113,16 +113,10 @@ namespace RenreRix
         /// <param name="strNameSheet">Имя листа</param>
         public void ReadWrite(string strNameSheet, DataTable dt)
         {
-            WritableFont font = new WritableFont(WritableFont.ARIAL, 12);
             WritableFont cellFont = new WritableFont(WritableFont.ARIAL, 10);
             WritableFont cellHeader = new WritableFont(WritableFont.ARIAL, 12,
                                                         WritableFont.BOLD, false,
                                                         UnderlineStyle.NO_UNDERLINE);
-
-
-            WorkbookSettings ws = new WorkbookSettings();
-            CultureInfo curCulture = new CultureInfo("en");
-            ws.setLocale(curCulture);
 
             Workbook w = Workbook.getWorkbook(this.inputWorkBook);
             WritableWorkbook wBook = Workbook.createWorkbook(inputWorkBook, w);
@@ -224,7 +218,6 @@ namespace RenreRix
 
             
             CellFormat format = null;
-            WritableFont font = new WritableFont(WritableFont.ARIAL, 12);
             WritableFont cellFont = new WritableFont(WritableFont.ARIAL, 10);
             WritableFont cellHeader = new WritableFont(WritableFont.ARIAL, 12,
                                                         WritableFont.BOLD, false,
@@ -305,7 +298,6 @@ namespace RenreRix
             }
 
             CellFormat format = null;
-            WritableFont font = new WritableFont(WritableFont.ARIAL, 12);
             WritableFont cellFont = new WritableFont(WritableFont.ARIAL, 10);
             WritableFont cellHeader = new WritableFont(WritableFont.ARIAL, 12,
                                                         WritableFont.BOLD, false,
@@ -428,10 +420,7 @@ namespace RenreRix
 
             int index = CurrentSheetInXlsDoc;
             WritableSheet wSheet = wBook.getSheet(index);
-            int row1 = wSheet.getRows();
 
-            int cntSheetInPrj = wBook.getNumberOfSheets();
-          
             string str = string.Empty;
             if (File.Exists(data))
             {
