@@ -152,12 +152,12 @@ namespace QCClient_Library
         public string Type { get; set; }
         #endregion Properties
 
-        #region IComparable
+        #region Object Members
         public override string ToString()
         {
             return this.DisplayName;
         }
-        #endregion IComparable
+        #endregion Object Members
 
         #region IComparable<Fields> Members
 

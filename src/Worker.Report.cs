@@ -27,17 +27,17 @@ namespace QCClient_Library
             DirectoriesToStart.AddRange(SubFolders);
             foreach (var DirectoryName in DirectoriesToStart)
             {
-                RunCounts test = new RunCounts();
+                RunCounts folderCounts = new RunCounts();
 
                 TestSetTreeManager managerTree = (TestSetTreeManager)TDCON.TestSetTreeManager;
                 TestSetFolder folder = (TestSetFolder)managerTree[DirectoryName];
                 if (DirectoryName == PathToTestLabFolder)
                 {
-                    test.FolderName = "Cumulative";
+                    folderCounts.FolderName = "Cumulative";
                 }
                 else
                 {
-                    test.FolderName = DirectoryName.Split('\\').Last();
+                    folderCounts.FolderName = DirectoryName.Split('\\').Last();
                 }
                 List set = folder.FindTestSets("", false, "");
                 int PlannedRun = 0;
@@ -199,40 +199,40 @@ namespace QCClient_Library
                     };
                 }
 
-                test.Total = NumTests;
-                test.Planned = PlannedRun;
-                test.NA = NA;
-                test.Run = Run;
-                test.NotRun = NotRun;
+                folderCounts.Total = NumTests;
+                folderCounts.Planned = PlannedRun;
+                folderCounts.NA = NA;
+                folderCounts.Run = Run;
+                folderCounts.NotRun = NotRun;
 
-                test.BlockingFails = BlockingFail;
-                test.def_BlockingFails = BlockingFail_Def;
-                test.BlockingFails_IDs = BlockingFail_IDs;
+                folderCounts.BlockingFails = BlockingFail;
+                folderCounts.def_BlockingFails = BlockingFail_Def;
+                folderCounts.BlockingFails_IDs = BlockingFail_IDs;
 
-                test.Blocked = Blocked;
-                test.def_Blocked = Blocked_Def;
-                test.Blocked_IDs = Blocked_IDs;
+                folderCounts.Blocked = Blocked;
+                folderCounts.def_Blocked = Blocked_Def;
+                folderCounts.Blocked_IDs = Blocked_IDs;
 
-                test.TotalFails = OldFailed + NewFailed;
-                test.def_TotalFails = OldFailed_Def + NewFailed_Def;
-                test.TotalFails_IDs = OldFailed_IDs + NewFailed_IDs;
+                folderCounts.TotalFails = OldFailed + NewFailed;
+                folderCounts.def_TotalFails = OldFailed_Def + NewFailed_Def;
+                folderCounts.TotalFails_IDs = OldFailed_IDs + NewFailed_IDs;
 
-                test.NewFails = NewFailed;
-                test.def_NewFails = NewFailed_Def;
-                test.NewFails_IDs = NewFailed_IDs;
+                folderCounts.NewFails = NewFailed;
+                folderCounts.def_NewFails = NewFailed_Def;
+                folderCounts.NewFails_IDs = NewFailed_IDs;
 
-                test.OldFails = OldFailed;
-                test.def_OldFails = OldFailed_Def;
-                test.OldFails_IDs = OldFailed_IDs;
+                folderCounts.OldFails = OldFailed;
+                folderCounts.def_OldFails = OldFailed_Def;
+                folderCounts.OldFails_IDs = OldFailed_IDs;
 
-                test.KnownFails = KnownFailed;
-                test.def_KnownFails = KnownFailed_Def;
-                test.KnownFails_IDs = KnownFailed_IDs;
+                folderCounts.KnownFails = KnownFailed;
+                folderCounts.def_KnownFails = KnownFailed_Def;
+                folderCounts.KnownFails_IDs = KnownFailed_IDs;
 
-                test.Pass = Pass;
-                test.Defects = Defs;
+                folderCounts.Pass = Pass;
+                folderCounts.Defects = Defs;
 
-                list.Add(test);
+                list.Add(folderCounts);
             }
             return list;
 

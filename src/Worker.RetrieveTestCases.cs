@@ -362,7 +362,7 @@ namespace QCClient_Library
                         {
                             bool taskAssigned = false;
 
-                            #region Uncommented
+                            #region Assign the test to a free task
                             //Find the empty task
                             while (taskAssigned == false)
                             {
@@ -638,7 +638,7 @@ namespace QCClient_Library
                                 {
                                     bool taskAssigned = false;
 
-                                    #region Uncommented
+                                    #region Assign the test to a free task
                                     //Find the empty task
                                     while (taskAssigned == false)
                                     {
@@ -957,7 +957,7 @@ namespace QCClient_Library
                                 {
                                     bool taskAssigned = false;
 
-                                    #region Uncommented
+                                    #region Assign the test to a free task
                                     //Find the empty task
                                     while (taskAssigned == false)
                                     {
@@ -1231,7 +1231,7 @@ namespace QCClient_Library
                                 {
                                     bool taskAssigned = false;
 
-                                    #region Uncommented
+                                    #region Assign the test to a free task
                                     //Find the empty task
                                     while (taskAssigned == false)
                                     {

@@ -186,7 +186,7 @@ namespace QCClient_Library
 
         public List<string> GetSubFolders(string strPathToTestPlan,string strFilter)
         {
-                    List<string> lrt = new List<string>();
+                    List<string> subFolders = new List<string>();
                     if (TDCON.Connected)
                     {
                         TDAPIOLELib.TreeManager TreeMgr = (TDAPIOLELib.TreeManager)TDCON.TreeManager;
@@ -197,16 +197,16 @@ namespace QCClient_Library
                             foreach (object s in tList)
                             {
                                 TDAPIOLELib.SubjectNode tmp = (TDAPIOLELib.SubjectNode)s;
-                                lrt.Add(tmp.Name);
+                                subFolders.Add(tmp.Name);
                             }
                         }
                     }
-                    return lrt;
+                    return subFolders;
         }
 
         public List<string> GetSubFolders(string strPathToTestPlan)
         {               
-                    List<string> lrt = new List<string>();
+                    List<string> subFolders = new List<string>();
                     if (TDCON.Connected)
                     {
                         TDAPIOLELib.TreeManager TreeMgr = (TDAPIOLELib.TreeManager)TDCON.TreeManager;
@@ -216,17 +216,17 @@ namespace QCClient_Library
                             foreach (object s in rootNode.NewList())
                             {
                                 TDAPIOLELib.SubjectNode tmp = (TDAPIOLELib.SubjectNode)s;
-                                lrt.Add(tmp.Name);
+                                subFolders.Add(tmp.Name);
                             }
                         }
                     }
-                    return lrt;
+                    return subFolders;
         }
 
 
         public List<string> GetSubFoldersTestSet(string strPathToTestSet)
         {
-            List<string> lrt = new List<string>();
+            List<string> subFolders = new List<string>();
             if (TDCON.Connected)
             {
                 TDAPIOLELib.TestSetTreeManager TestsetTreeMgr = (TDAPIOLELib.TestSetTreeManager)TDCON.TestSetTreeManager;
@@ -236,12 +236,12 @@ namespace QCClient_Library
                     foreach (object s in oFolder.NewList())
                     {
                         TDAPIOLELib.TestSetFolder tmp = (TDAPIOLELib.TestSetFolder)s;
-                        lrt.Add(tmp.Name);
+                        subFolders.Add(tmp.Name);
                     }
 
                 }
             }
-            return lrt;
+            return subFolders;
         }
 
         public Dictionary<string, List<string>> GetSubFoldersAndTestSet(string strPathToTestSet)

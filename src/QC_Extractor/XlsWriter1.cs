@@ -23,20 +23,20 @@ namespace QC_Extractor
         /// <summary>
         /// Конструктор открывает xls документ или создает пустой, если его нет
         /// </summary>
-        public XlsWriter1(string strFile1)
+        public XlsWriter1(string strFile)
         {
             WorkbookSettings ws = new WorkbookSettings();
             CultureInfo curCulture = new CultureInfo("en");
             ws.setLocale(curCulture);
 
             // открыть книгу, если книга существует
-            if (File.Exists(strFile1))
+            if (File.Exists(strFile))
             {
-                inputWorkBook = new FileInfo(strFile1);
+                inputWorkBook = new FileInfo(strFile);
             }
             else
             {
-                inputWorkBook = new FileInfo(strFile1);
+                inputWorkBook = new FileInfo(strFile);
                 WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, ws);
                 workbook.createSheet("tab0", CurrentSheetInXlsDoc++);
                 workbook.write();

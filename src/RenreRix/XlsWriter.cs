@@ -26,20 +26,20 @@ namespace RenreRix
         /// <summary>
         /// Конструктор открывает xls документ или создает пустой, если его нет
         /// </summary>
-        public XlsWriter(string strFile1)
+        public XlsWriter(string strFile)
         {
             WorkbookSettings ws = new WorkbookSettings();
             CultureInfo curCulture = new CultureInfo("en");
             ws.setLocale(curCulture);
 
             // открыть книгу, если книга существует
-            if (File.Exists(strFile1))
+            if (File.Exists(strFile))
             {
-                inputWorkBook = new FileInfo(strFile1);
+                inputWorkBook = new FileInfo(strFile);
             }
             else
             {
-                inputWorkBook = new FileInfo(strFile1);
+                inputWorkBook = new FileInfo(strFile);
                 WritableWorkbook workbook = Workbook.createWorkbook(inputWorkBook, ws);
                 workbook.createSheet(SetSheet, 0);
                 workbook.write();
