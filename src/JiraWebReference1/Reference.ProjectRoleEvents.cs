@@ -7,170 +7,170 @@ namespace QCClient_Library.JiraWebReference1 {
         
         /// <remarks/>
         public event addUserToGroupCompletedEventHandler addUserToGroupCompleted {
-            add { gf += value; }
-            remove { gf -= value; }
+            add { addUserToGroupCompletedEvent += value; }
+            remove { addUserToGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event removeUserFromGroupCompletedEventHandler removeUserFromGroupCompleted {
-            add { gg += value; }
-            remove { gg -= value; }
+            add { removeUserFromGroupCompletedEvent += value; }
+            remove { removeUserFromGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateIssueCompletedEventHandler updateIssueCompleted {
-            add { gh += value; }
-            remove { gh -= value; }
+            add { updateIssueCompletedEvent += value; }
+            remove { updateIssueCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deleteIssueCompletedEventHandler deleteIssueCompleted {
-            add { gi += value; }
-            remove { gi -= value; }
+            add { deleteIssueCompletedEvent += value; }
+            remove { deleteIssueCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAvailableActionsCompletedEventHandler getAvailableActionsCompleted {
-            add { gj += value; }
-            remove { gj -= value; }
+            add { getAvailableActionsCompletedEvent += value; }
+            remove { getAvailableActionsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getSecurityLevelCompletedEventHandler getSecurityLevelCompleted {
-            add { gk += value; }
-            remove { gk -= value; }
+            add { getSecurityLevelCompletedEvent += value; }
+            remove { getSecurityLevelCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event createProjectCompletedEventHandler createProjectCompleted {
-            add { gl += value; }
-            remove { gl -= value; }
+            add { createProjectCompletedEvent += value; }
+            remove { createProjectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateProjectCompletedEventHandler updateProjectCompleted {
-            add { gm += value; }
-            remove { gm -= value; }
+            add { updateProjectCompletedEvent += value; }
+            remove { updateProjectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectByKeyCompletedEventHandler getProjectByKeyCompleted {
-            add { gn += value; }
-            remove { gn -= value; }
+            add { getProjectByKeyCompletedEvent += value; }
+            remove { getProjectByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event removeAllRoleActorsByProjectCompletedEventHandler removeAllRoleActorsByProjectCompleted {
-            add { go += value; }
-            remove { go -= value; }
+            add { removeAllRoleActorsByProjectCompletedEvent += value; }
+            remove { removeAllRoleActorsByProjectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getPrioritiesCompletedEventHandler getPrioritiesCompleted {
-            add { gp += value; }
-            remove { gp -= value; }
+            add { getPrioritiesCompletedEvent += value; }
+            remove { getPrioritiesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getResolutionsCompletedEventHandler getResolutionsCompleted {
-            add { gq += value; }
-            remove { gq -= value; }
+            add { getResolutionsCompletedEvent += value; }
+            remove { getResolutionsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getIssueTypesCompletedEventHandler getIssueTypesCompleted {
-            add { gr += value; }
-            remove { gr -= value; }
+            add { getIssueTypesCompletedEvent += value; }
+            remove { getIssueTypesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getSubTaskIssueTypesCompletedEventHandler getSubTaskIssueTypesCompleted {
-            add { gt += value; }
-            remove { gt -= value; }
+            add { getSubTaskIssueTypesCompletedEvent += value; }
+            remove { getSubTaskIssueTypesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getStatusesCompletedEventHandler getStatusesCompleted {
-            add { gu += value; }
-            remove { gu -= value; }
+            add { getStatusesCompletedEvent += value; }
+            remove { getStatusesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getIssueTypesForProjectCompletedEventHandler getIssueTypesForProjectCompleted {
-            add { gv += value; }
-            remove { gv -= value; }
+            add { getIssueTypesForProjectCompletedEvent += value; }
+            remove { getIssueTypesForProjectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectRolesCompletedEventHandler getProjectRolesCompleted {
-            add { gw += value; }
-            remove { gw -= value; }
+            add { getProjectRolesCompletedEvent += value; }
+            remove { getProjectRolesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectRoleCompletedEventHandler getProjectRoleCompleted {
-            add { gx += value; }
-            remove { gx -= value; }
+            add { getProjectRoleCompletedEvent += value; }
+            remove { getProjectRoleCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectRoleActorsCompletedEventHandler getProjectRoleActorsCompleted {
-            add { gy += value; }
-            remove { gy -= value; }
+            add { getProjectRoleActorsCompletedEvent += value; }
+            remove { getProjectRoleActorsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getDefaultRoleActorsCompletedEventHandler getDefaultRoleActorsCompleted {
-            add { gz += value; }
-            remove { gz -= value; }
+            add { getDefaultRoleActorsCompletedEvent += value; }
+            remove { getDefaultRoleActorsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event removeAllRoleActorsByNameAndTypeCompletedEventHandler removeAllRoleActorsByNameAndTypeCompleted {
-            add { ha += value; }
-            remove { ha -= value; }
+            add { removeAllRoleActorsByNameAndTypeCompletedEvent += value; }
+            remove { removeAllRoleActorsByNameAndTypeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deleteProjectRoleCompletedEventHandler deleteProjectRoleCompleted {
-            add { hb += value; }
-            remove { hb -= value; }
+            add { deleteProjectRoleCompletedEvent += value; }
+            remove { deleteProjectRoleCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateProjectRoleCompletedEventHandler updateProjectRoleCompleted {
-            add { hc += value; }
-            remove { hc -= value; }
+            add { updateProjectRoleCompletedEvent += value; }
+            remove { updateProjectRoleCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event createProjectRoleCompletedEventHandler createProjectRoleCompleted {
-            add { hd += value; }
-            remove { hd -= value; }
+            add { createProjectRoleCompletedEvent += value; }
+            remove { createProjectRoleCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event isProjectRoleNameUniqueCompletedEventHandler isProjectRoleNameUniqueCompleted {
-            add { he += value; }
-            remove { he -= value; }
+            add { isProjectRoleNameUniqueCompletedEvent += value; }
+            remove { isProjectRoleNameUniqueCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addActorsToProjectRoleCompletedEventHandler addActorsToProjectRoleCompleted {
-            add { hg += value; }
-            remove { hg -= value; }
+            add { addActorsToProjectRoleCompletedEvent += value; }
+            remove { addActorsToProjectRoleCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event removeActorsFromProjectRoleCompletedEventHandler removeActorsFromProjectRoleCompleted {
-            add { hh += value; }
-            remove { hh -= value; }
+            add { removeActorsFromProjectRoleCompletedEvent += value; }
+            remove { removeActorsFromProjectRoleCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addDefaultActorsToProjectRoleCompletedEventHandler addDefaultActorsToProjectRoleCompleted {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { addDefaultActorsToProjectRoleCompletedEvent += value; }
+            remove { addDefaultActorsToProjectRoleCompletedEvent -= value; }
         }
     }
 }

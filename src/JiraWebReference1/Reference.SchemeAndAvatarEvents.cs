@@ -8,170 +8,170 @@ namespace QCClient_Library.JiraWebReference1
         
         /// <remarks/>
         public event removeDefaultActorsFromProjectRoleCompletedEventHandler removeDefaultActorsFromProjectRoleCompleted {
-            add { this.hj += value; }
-            remove { this.hj -= value; }
+            add { this.removeDefaultActorsFromProjectRoleCompletedEvent += value; }
+            remove { this.removeDefaultActorsFromProjectRoleCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAssociatedNotificationSchemesCompletedEventHandler getAssociatedNotificationSchemesCompleted {
-            add { this.hk += value; }
-            remove { this.hk -= value; }
+            add { this.getAssociatedNotificationSchemesCompletedEvent += value; }
+            remove { this.getAssociatedNotificationSchemesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAssociatedPermissionSchemesCompletedEventHandler getAssociatedPermissionSchemesCompleted {
-            add { this.hn += value; }
-            remove { this.hn -= value; }
+            add { this.getAssociatedPermissionSchemesCompletedEvent += value; }
+            remove { this.getAssociatedPermissionSchemesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deleteProjectCompletedEventHandler deleteProjectCompleted {
-            add { this.ho += value; }
-            remove { this.ho -= value; }
+            add { this.deleteProjectCompletedEvent += value; }
+            remove { this.deleteProjectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectByIdCompletedEventHandler getProjectByIdCompleted {
-            add { this.hp += value; }
-            remove { this.hp -= value; }
+            add { this.getProjectByIdCompletedEvent += value; }
+            remove { this.getProjectByIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getVersionsCompletedEventHandler getVersionsCompleted {
-            add { this.hq += value; }
-            remove { this.hq -= value; }
+            add { this.getVersionsCompletedEvent += value; }
+            remove { this.getVersionsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCommentsCompletedEventHandler getCommentsCompleted {
-            add { this.hs += value; }
-            remove { this.hs -= value; }
+            add { this.getCommentsCompletedEvent += value; }
+            remove { this.getCommentsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getFavouriteFiltersCompletedEventHandler getFavouriteFiltersCompleted {
-            add { this.ht += value; }
-            remove { this.ht -= value; }
+            add { this.getFavouriteFiltersCompletedEvent += value; }
+            remove { this.getFavouriteFiltersCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event releaseVersionCompletedEventHandler releaseVersionCompleted {
-            add { this.hu += value; }
-            remove { this.hu -= value; }
+            add { this.releaseVersionCompletedEvent += value; }
+            remove { this.releaseVersionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event archiveVersionCompletedEventHandler archiveVersionCompleted {
-            add { this.hv += value; }
-            remove { this.hv -= value; }
+            add { this.archiveVersionCompletedEvent += value; }
+            remove { this.archiveVersionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getFieldsForCreateCompletedEventHandler getFieldsForCreateCompleted {
-            add { this.hw += value; }
-            remove { this.hw -= value; }
+            add { this.getFieldsForCreateCompletedEvent += value; }
+            remove { this.getFieldsForCreateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getFieldsForEditCompletedEventHandler getFieldsForEditCompleted {
-            add { this.hx += value; }
-            remove { this.hx -= value; }
+            add { this.getFieldsForEditCompletedEvent += value; }
+            remove { this.getFieldsForEditCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getSubTaskIssueTypesForProjectCompletedEventHandler getSubTaskIssueTypesForProjectCompleted {
-            add { this.hy += value; }
-            remove { this.hy -= value; }
+            add { this.getSubTaskIssueTypesForProjectCompletedEvent += value; }
+            remove { this.getSubTaskIssueTypesForProjectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCustomFieldsCompletedEventHandler getCustomFieldsCompleted {
-            add { this.hz += value; }
-            remove { this.hz -= value; }
+            add { this.getCustomFieldsCompletedEvent += value; }
+            remove { this.getCustomFieldsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event logoutCompletedEventHandler logoutCompleted {
-            add { this.ia += value; }
-            remove { this.ia -= value; }
+            add { this.logoutCompletedEvent += value; }
+            remove { this.logoutCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event editCommentCompletedEventHandler editCommentCompleted {
-            add { this.ib += value; }
-            remove { this.ib -= value; }
+            add { this.editCommentCompletedEvent += value; }
+            remove { this.editCommentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectWithSchemesByIdCompletedEventHandler getProjectWithSchemesByIdCompleted {
-            add { this.ic += value; }
-            remove { this.ic -= value; }
+            add { this.getProjectWithSchemesByIdCompletedEvent += value; }
+            remove { this.getProjectWithSchemesByIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getSecurityLevelsCompletedEventHandler getSecurityLevelsCompleted {
-            add { this.ie += value; }
-            remove { this.ie -= value; }
+            add { this.getSecurityLevelsCompletedEvent += value; }
+            remove { this.getSecurityLevelsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectAvatarsCompletedEventHandler getProjectAvatarsCompleted {
-            add { this.ig += value; }
-            remove { this.ig -= value; }
+            add { this.getProjectAvatarsCompletedEvent += value; }
+            remove { this.getProjectAvatarsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event setProjectAvatarCompletedEventHandler setProjectAvatarCompleted {
-            add { this.ih += value; }
-            remove { this.ih -= value; }
+            add { this.setProjectAvatarCompletedEvent += value; }
+            remove { this.setProjectAvatarCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectAvatarCompletedEventHandler getProjectAvatarCompleted {
-            add { this.ii += value; }
-            remove { this.ii -= value; }
+            add { this.getProjectAvatarCompletedEvent += value; }
+            remove { this.getProjectAvatarCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deleteProjectAvatarCompletedEventHandler deleteProjectAvatarCompleted {
-            add { this.ij += value; }
-            remove { this.ij -= value; }
+            add { this.deleteProjectAvatarCompletedEvent += value; }
+            remove { this.deleteProjectAvatarCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getNotificationSchemesCompletedEventHandler getNotificationSchemesCompleted {
-            add { this.ik += value; }
-            remove { this.ik -= value; }
+            add { this.getNotificationSchemesCompletedEvent += value; }
+            remove { this.getNotificationSchemesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getPermissionSchemesCompletedEventHandler getPermissionSchemesCompleted {
-            add { this.il += value; }
-            remove { this.il -= value; }
+            add { this.getPermissionSchemesCompletedEvent += value; }
+            remove { this.getPermissionSchemesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event createPermissionSchemeCompletedEventHandler createPermissionSchemeCompleted {
-            add { this.im += value; }
-            remove { this.im -= value; }
+            add { this.createPermissionSchemeCompletedEvent += value; }
+            remove { this.createPermissionSchemeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deletePermissionSchemeCompletedEventHandler deletePermissionSchemeCompleted {
-            add { this.io += value; }
-            remove { this.io -= value; }
+            add { this.deletePermissionSchemeCompletedEvent += value; }
+            remove { this.deletePermissionSchemeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addPermissionToCompletedEventHandler addPermissionToCompleted {
-            add { this.ip += value; }
-            remove { this.ip -= value; }
+            add { this.addPermissionToCompletedEvent += value; }
+            remove { this.addPermissionToCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deletePermissionFromCompletedEventHandler deletePermissionFromCompleted {
-            add { this.iq += value; }
-            remove { this.iq -= value; }
+            add { this.deletePermissionFromCompletedEvent += value; }
+            remove { this.deletePermissionFromCompletedEvent -= value; }
         }
     }
 }

@@ -4,25 +4,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getIssuesFromTextSearchCompletedEventHandler getIssuesFromTextSearchCompleted {
             add {
-                getIssuesFromTextSearchCompletedEventHandler current = this.jr;
+                getIssuesFromTextSearchCompletedEventHandler current = this.getIssuesFromTextSearchCompletedEvent;
                 getIssuesFromTextSearchCompletedEventHandler inverval1;
                 do {
                     inverval1 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval1, value);
                     getIssuesFromTextSearchCompletedEventHandler calculatedValue =
                             ((getIssuesFromTextSearchCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jr, calculatedValue, inverval1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromTextSearchCompletedEvent, calculatedValue, inverval1);
                 } while (!object.ReferenceEquals(current, inverval1));
             }
             remove {
-                getIssuesFromTextSearchCompletedEventHandler current = this.jr;
+                getIssuesFromTextSearchCompletedEventHandler current = this.getIssuesFromTextSearchCompletedEvent;
                 getIssuesFromTextSearchCompletedEventHandler inverval2;
                 do {
                     inverval2 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval2, value);
                     getIssuesFromTextSearchCompletedEventHandler calculatedValue =
                             ((getIssuesFromTextSearchCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jr, calculatedValue, inverval2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromTextSearchCompletedEvent, calculatedValue, inverval2);
                 } while (!object.ReferenceEquals(current, inverval2));
             }
         }
@@ -30,25 +30,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getIssuesFromTextSearchWithProjectCompletedEventHandler getIssuesFromTextSearchWithProjectCompleted {
             add {
-                getIssuesFromTextSearchWithProjectCompletedEventHandler current = this.js;
+                getIssuesFromTextSearchWithProjectCompletedEventHandler current = this.getIssuesFromTextSearchWithProjectCompletedEvent;
                 getIssuesFromTextSearchWithProjectCompletedEventHandler inverval3;
                 do {
                     inverval3 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval3, value);
                     getIssuesFromTextSearchWithProjectCompletedEventHandler calculatedValue =
                             ((getIssuesFromTextSearchWithProjectCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.js, calculatedValue, inverval3);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromTextSearchWithProjectCompletedEvent, calculatedValue, inverval3);
                 } while (!object.ReferenceEquals(current, inverval3));
             }
             remove {
-                getIssuesFromTextSearchWithProjectCompletedEventHandler current = this.js;
+                getIssuesFromTextSearchWithProjectCompletedEventHandler current = this.getIssuesFromTextSearchWithProjectCompletedEvent;
                 getIssuesFromTextSearchWithProjectCompletedEventHandler inverval4;
                 do {
                     inverval4 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval4, value);
                     getIssuesFromTextSearchWithProjectCompletedEventHandler calculatedValue =
                             ((getIssuesFromTextSearchWithProjectCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.js, calculatedValue, inverval4);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromTextSearchWithProjectCompletedEvent, calculatedValue, inverval4);
                 } while (!object.ReferenceEquals(current, inverval4));
             }
         }
@@ -56,25 +56,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getIssuesFromJqlSearchCompletedEventHandler getIssuesFromJqlSearchCompleted {
             add {
-                getIssuesFromJqlSearchCompletedEventHandler current = this.jt;
+                getIssuesFromJqlSearchCompletedEventHandler current = this.getIssuesFromJqlSearchCompletedEvent;
                 getIssuesFromJqlSearchCompletedEventHandler inverval5;
                 do {
                     inverval5 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval5, value);
                     getIssuesFromJqlSearchCompletedEventHandler calculatedValue =
                             ((getIssuesFromJqlSearchCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jt, calculatedValue, inverval5);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromJqlSearchCompletedEvent, calculatedValue, inverval5);
                 } while (!object.ReferenceEquals(current, inverval5));
             }
             remove {
-                getIssuesFromJqlSearchCompletedEventHandler current = this.jt;
+                getIssuesFromJqlSearchCompletedEventHandler current = this.getIssuesFromJqlSearchCompletedEvent;
                 getIssuesFromJqlSearchCompletedEventHandler inverval6;
                 do {
                     inverval6 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval6, value);
                     getIssuesFromJqlSearchCompletedEventHandler calculatedValue =
                             ((getIssuesFromJqlSearchCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jt, calculatedValue, inverval6);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromJqlSearchCompletedEvent, calculatedValue, inverval6);
                 } while (!object.ReferenceEquals(current, inverval6));
             }
         }
@@ -82,25 +82,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event setUserPasswordCompletedEventHandler setUserPasswordCompleted {
             add {
-                setUserPasswordCompletedEventHandler current = this.ju;
+                setUserPasswordCompletedEventHandler current = this.setUserPasswordCompletedEvent;
                 setUserPasswordCompletedEventHandler inverval7;
                 do {
                     inverval7 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval7, value);
                     setUserPasswordCompletedEventHandler calculatedValue =
                             ((setUserPasswordCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ju, calculatedValue, inverval7);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setUserPasswordCompletedEvent, calculatedValue, inverval7);
                 } while (!object.ReferenceEquals(current, inverval7));
             }
             remove {
-                setUserPasswordCompletedEventHandler current = this.ju;
+                setUserPasswordCompletedEventHandler current = this.setUserPasswordCompletedEvent;
                 setUserPasswordCompletedEventHandler inverval8;
                 do {
                     inverval8 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval8, value);
                     setUserPasswordCompletedEventHandler calculatedValue =
                             ((setUserPasswordCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ju, calculatedValue, inverval8);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setUserPasswordCompletedEvent, calculatedValue, inverval8);
                 } while (!object.ReferenceEquals(current, inverval8));
             }
         }
@@ -108,25 +108,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event deleteUserCompletedEventHandler deleteUserCompleted {
             add {
-                deleteUserCompletedEventHandler current = this.jv;
+                deleteUserCompletedEventHandler current = this.deleteUserCompletedEvent;
                 deleteUserCompletedEventHandler inverval9;
                 do {
                     inverval9 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval9, value);
                     deleteUserCompletedEventHandler calculatedValue =
                             ((deleteUserCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jv, calculatedValue, inverval9);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUserCompletedEvent, calculatedValue, inverval9);
                 } while (!object.ReferenceEquals(current, inverval9));
             }
             remove {
-                deleteUserCompletedEventHandler current = this.jv;
+                deleteUserCompletedEventHandler current = this.deleteUserCompletedEvent;
                 deleteUserCompletedEventHandler inverval10;
                 do {
                     inverval10 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval10, value);
                     deleteUserCompletedEventHandler calculatedValue =
                             ((deleteUserCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jv, calculatedValue, inverval10);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUserCompletedEvent, calculatedValue, inverval10);
                 } while (!object.ReferenceEquals(current, inverval10));
             }
         }
@@ -134,25 +134,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event deleteGroupCompletedEventHandler deleteGroupCompleted {
             add {
-                deleteGroupCompletedEventHandler current = this.jw;
+                deleteGroupCompletedEventHandler current = this.deleteGroupCompletedEvent;
                 deleteGroupCompletedEventHandler inverval11;
                 do {
                     inverval11 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval11, value);
                     deleteGroupCompletedEventHandler calculatedValue =
                             ((deleteGroupCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jw, calculatedValue, inverval11);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteGroupCompletedEvent, calculatedValue, inverval11);
                 } while (!object.ReferenceEquals(current, inverval11));
             }
             remove {
-                deleteGroupCompletedEventHandler current = this.jw;
+                deleteGroupCompletedEventHandler current = this.deleteGroupCompletedEvent;
                 deleteGroupCompletedEventHandler inverval12;
                 do {
                     inverval12 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval12, value);
                     deleteGroupCompletedEventHandler calculatedValue =
                             ((deleteGroupCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jw, calculatedValue, inverval12);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteGroupCompletedEvent, calculatedValue, inverval12);
                 } while (!object.ReferenceEquals(current, inverval12));
             }
         }
@@ -160,25 +160,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event refreshCustomFieldsCompletedEventHandler refreshCustomFieldsCompleted {
             add {
-                refreshCustomFieldsCompletedEventHandler current = this.jx;
+                refreshCustomFieldsCompletedEventHandler current = this.refreshCustomFieldsCompletedEvent;
                 refreshCustomFieldsCompletedEventHandler inverval13;
                 do {
                     inverval13 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval13, value);
                     refreshCustomFieldsCompletedEventHandler calculatedValue =
                             ((refreshCustomFieldsCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jx, calculatedValue, inverval13);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.refreshCustomFieldsCompletedEvent, calculatedValue, inverval13);
                 } while (!object.ReferenceEquals(current, inverval13));
             }
             remove {
-                refreshCustomFieldsCompletedEventHandler current = this.jx;
+                refreshCustomFieldsCompletedEventHandler current = this.refreshCustomFieldsCompletedEvent;
                 refreshCustomFieldsCompletedEventHandler inverval14;
                 do {
                     inverval14 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval14, value);
                     refreshCustomFieldsCompletedEventHandler calculatedValue =
                             ((refreshCustomFieldsCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jx, calculatedValue, inverval14);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.refreshCustomFieldsCompletedEvent, calculatedValue, inverval14);
                 } while (!object.ReferenceEquals(current, inverval14));
             }
         }
@@ -186,25 +186,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getProjectsNoSchemesCompletedEventHandler getProjectsNoSchemesCompleted {
             add {
-                getProjectsNoSchemesCompletedEventHandler current = this.jy;
+                getProjectsNoSchemesCompletedEventHandler current = this.getProjectsNoSchemesCompletedEvent;
                 getProjectsNoSchemesCompletedEventHandler inverval15;
                 do {
                     inverval15 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval15, value);
                     getProjectsNoSchemesCompletedEventHandler calculatedValue =
                             ((getProjectsNoSchemesCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jy, calculatedValue, inverval15);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectsNoSchemesCompletedEvent, calculatedValue, inverval15);
                 } while (!object.ReferenceEquals(current, inverval15));
             }
             remove {
-                getProjectsNoSchemesCompletedEventHandler current = this.jy;
+                getProjectsNoSchemesCompletedEventHandler current = this.getProjectsNoSchemesCompletedEvent;
                 getProjectsNoSchemesCompletedEventHandler inverval16;
                 do {
                     inverval16 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval16, value);
                     getProjectsNoSchemesCompletedEventHandler calculatedValue =
                             ((getProjectsNoSchemesCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jy, calculatedValue, inverval16);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectsNoSchemesCompletedEvent, calculatedValue, inverval16);
                 } while (!object.ReferenceEquals(current, inverval16));
             }
         }
@@ -212,25 +212,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event addVersionCompletedEventHandler addVersionCompleted {
             add {
-                addVersionCompletedEventHandler current = this.jz;
+                addVersionCompletedEventHandler current = this.addVersionCompletedEvent;
                 addVersionCompletedEventHandler inverval17;
                 do {
                     inverval17 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval17, value);
                     addVersionCompletedEventHandler calculatedValue =
                             ((addVersionCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jz, calculatedValue, inverval17);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addVersionCompletedEvent, calculatedValue, inverval17);
                 } while (!object.ReferenceEquals(current, inverval17));
             }
             remove {
-                addVersionCompletedEventHandler current = this.jz;
+                addVersionCompletedEventHandler current = this.addVersionCompletedEvent;
                 addVersionCompletedEventHandler inverval18;
                 do {
                     inverval18 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval18, value);
                     addVersionCompletedEventHandler calculatedValue =
                             ((addVersionCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.jz, calculatedValue, inverval18);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addVersionCompletedEvent, calculatedValue, inverval18);
                 } while (!object.ReferenceEquals(current, inverval18));
             }
         }
@@ -238,25 +238,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getSavedFiltersCompletedEventHandler getSavedFiltersCompleted {
             add {
-                getSavedFiltersCompletedEventHandler current = this.ka;
+                getSavedFiltersCompletedEventHandler current = this.getSavedFiltersCompletedEvent;
                 getSavedFiltersCompletedEventHandler inverval19;
                 do {
                     inverval19 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval19, value);
                     getSavedFiltersCompletedEventHandler calculatedValue =
                             ((getSavedFiltersCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ka, calculatedValue, inverval19);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getSavedFiltersCompletedEvent, calculatedValue, inverval19);
                 } while (!object.ReferenceEquals(current, inverval19));
             }
             remove {
-                getSavedFiltersCompletedEventHandler current = this.ka;
+                getSavedFiltersCompletedEventHandler current = this.getSavedFiltersCompletedEvent;
                 getSavedFiltersCompletedEventHandler inverval20;
                 do {
                     inverval20 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval20, value);
                     getSavedFiltersCompletedEventHandler calculatedValue =
                             ((getSavedFiltersCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ka, calculatedValue, inverval20);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getSavedFiltersCompletedEvent, calculatedValue, inverval20);
                 } while (!object.ReferenceEquals(current, inverval20));
             }
         }
@@ -264,25 +264,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event createIssueWithParentCompletedEventHandler createIssueWithParentCompleted {
             add {
-                createIssueWithParentCompletedEventHandler current = this.kb;
+                createIssueWithParentCompletedEventHandler current = this.createIssueWithParentCompletedEvent;
                 createIssueWithParentCompletedEventHandler inverval21;
                 do {
                     inverval21 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval21, value);
                     createIssueWithParentCompletedEventHandler calculatedValue =
                             ((createIssueWithParentCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kb, calculatedValue, inverval21);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createIssueWithParentCompletedEvent, calculatedValue, inverval21);
                 } while (!object.ReferenceEquals(current, inverval21));
             }
             remove {
-                createIssueWithParentCompletedEventHandler current = this.kb;
+                createIssueWithParentCompletedEventHandler current = this.createIssueWithParentCompletedEvent;
                 createIssueWithParentCompletedEventHandler inverval22;
                 do {
                     inverval22 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval22, value);
                     createIssueWithParentCompletedEventHandler calculatedValue =
                             ((createIssueWithParentCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kb, calculatedValue, inverval22);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createIssueWithParentCompletedEvent, calculatedValue, inverval22);
                 } while (!object.ReferenceEquals(current, inverval22));
             }
         }
@@ -290,25 +290,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event createIssueWithParentWithSecurityLevelCompletedEventHandler createIssueWithParentWithSecurityLevelCompleted {
             add {
-                createIssueWithParentWithSecurityLevelCompletedEventHandler current = this.kc;
+                createIssueWithParentWithSecurityLevelCompletedEventHandler current = this.createIssueWithParentWithSecurityLevelCompletedEvent;
                 createIssueWithParentWithSecurityLevelCompletedEventHandler inverval23;
                 do {
                     inverval23 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval23, value);
                     createIssueWithParentWithSecurityLevelCompletedEventHandler calculatedValue =
                             ((createIssueWithParentWithSecurityLevelCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kc, calculatedValue, inverval23);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createIssueWithParentWithSecurityLevelCompletedEvent, calculatedValue, inverval23);
                 } while (!object.ReferenceEquals(current, inverval23));
             }
             remove {
-                createIssueWithParentWithSecurityLevelCompletedEventHandler current = this.kc;
+                createIssueWithParentWithSecurityLevelCompletedEventHandler current = this.createIssueWithParentWithSecurityLevelCompletedEvent;
                 createIssueWithParentWithSecurityLevelCompletedEventHandler inverval24;
                 do {
                     inverval24 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval24, value);
                     createIssueWithParentWithSecurityLevelCompletedEventHandler calculatedValue =
                             ((createIssueWithParentWithSecurityLevelCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kc, calculatedValue, inverval24);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createIssueWithParentWithSecurityLevelCompletedEvent, calculatedValue, inverval24);
                 } while (!object.ReferenceEquals(current, inverval24));
             }
         }
@@ -316,25 +316,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event addBase64EncodedAttachmentsToIssueCompletedEventHandler addBase64EncodedAttachmentsToIssueCompleted {
             add {
-                addBase64EncodedAttachmentsToIssueCompletedEventHandler current = this.kd;
+                addBase64EncodedAttachmentsToIssueCompletedEventHandler current = this.addBase64EncodedAttachmentsToIssueCompletedEvent;
                 addBase64EncodedAttachmentsToIssueCompletedEventHandler inverval25;
                 do {
                     inverval25 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval25, value);
                     addBase64EncodedAttachmentsToIssueCompletedEventHandler calculatedValue =
                             ((addBase64EncodedAttachmentsToIssueCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kd, calculatedValue, inverval25);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addBase64EncodedAttachmentsToIssueCompletedEvent, calculatedValue, inverval25);
                 } while (!object.ReferenceEquals(current, inverval25));
             }
             remove {
-                addBase64EncodedAttachmentsToIssueCompletedEventHandler current = this.kd;
+                addBase64EncodedAttachmentsToIssueCompletedEventHandler current = this.addBase64EncodedAttachmentsToIssueCompletedEvent;
                 addBase64EncodedAttachmentsToIssueCompletedEventHandler inverval26;
                 do {
                     inverval26 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval26, value);
                     addBase64EncodedAttachmentsToIssueCompletedEventHandler calculatedValue =
                             ((addBase64EncodedAttachmentsToIssueCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kd, calculatedValue, inverval26);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addBase64EncodedAttachmentsToIssueCompletedEvent, calculatedValue, inverval26);
                 } while (!object.ReferenceEquals(current, inverval26));
             }
         }
@@ -342,25 +342,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event createProjectFromObjectCompletedEventHandler createProjectFromObjectCompleted {
             add {
-                createProjectFromObjectCompletedEventHandler current = this.ke;
+                createProjectFromObjectCompletedEventHandler current = this.createProjectFromObjectCompletedEvent;
                 createProjectFromObjectCompletedEventHandler inverval27;
                 do {
                     inverval27 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval27, value);
                     createProjectFromObjectCompletedEventHandler calculatedValue =
                             ((createProjectFromObjectCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ke, calculatedValue, inverval27);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createProjectFromObjectCompletedEvent, calculatedValue, inverval27);
                 } while (!object.ReferenceEquals(current, inverval27));
             }
             remove {
-                createProjectFromObjectCompletedEventHandler current = this.ke;
+                createProjectFromObjectCompletedEventHandler current = this.createProjectFromObjectCompletedEvent;
                 createProjectFromObjectCompletedEventHandler inverval28;
                 do {
                     inverval28 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval28, value);
                     createProjectFromObjectCompletedEventHandler calculatedValue =
                             ((createProjectFromObjectCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ke, calculatedValue, inverval28);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.createProjectFromObjectCompletedEvent, calculatedValue, inverval28);
                 } while (!object.ReferenceEquals(current, inverval28));
             }
         }
@@ -368,25 +368,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getSecuritySchemesCompletedEventHandler getSecuritySchemesCompleted {
             add {
-                getSecuritySchemesCompletedEventHandler current = this.kf;
+                getSecuritySchemesCompletedEventHandler current = this.getSecuritySchemesCompletedEvent;
                 getSecuritySchemesCompletedEventHandler inverval29;
                 do {
                     inverval29 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval29, value);
                     getSecuritySchemesCompletedEventHandler calculatedValue =
                             ((getSecuritySchemesCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kf, calculatedValue, inverval29);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getSecuritySchemesCompletedEvent, calculatedValue, inverval29);
                 } while (!object.ReferenceEquals(current, inverval29));
             }
             remove {
-                getSecuritySchemesCompletedEventHandler current = this.kf;
+                getSecuritySchemesCompletedEventHandler current = this.getSecuritySchemesCompletedEvent;
                 getSecuritySchemesCompletedEventHandler inverval30;
                 do {
                     inverval30 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval30, value);
                     getSecuritySchemesCompletedEventHandler calculatedValue =
                             ((getSecuritySchemesCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kf, calculatedValue, inverval30);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getSecuritySchemesCompletedEvent, calculatedValue, inverval30);
                 } while (!object.ReferenceEquals(current, inverval30));
             }
         }
@@ -394,25 +394,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getIssuesFromFilterCompletedEventHandler getIssuesFromFilterCompleted {
             add {
-                getIssuesFromFilterCompletedEventHandler current = this.kg;
+                getIssuesFromFilterCompletedEventHandler current = this.getIssuesFromFilterCompletedEvent;
                 getIssuesFromFilterCompletedEventHandler inverval31;
                 do {
                     inverval31 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval31, value);
                     getIssuesFromFilterCompletedEventHandler calculatedValue =
                             ((getIssuesFromFilterCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kg, calculatedValue, inverval31);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromFilterCompletedEvent, calculatedValue, inverval31);
                 } while (!object.ReferenceEquals(current, inverval31));
             }
             remove {
-                getIssuesFromFilterCompletedEventHandler current = this.kg;
+                getIssuesFromFilterCompletedEventHandler current = this.getIssuesFromFilterCompletedEvent;
                 getIssuesFromFilterCompletedEventHandler inverval32;
                 do {
                     inverval32 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval32, value);
                     getIssuesFromFilterCompletedEventHandler calculatedValue =
                             ((getIssuesFromFilterCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kg, calculatedValue, inverval32);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromFilterCompletedEvent, calculatedValue, inverval32);
                 } while (!object.ReferenceEquals(current, inverval32));
             }
         }
@@ -420,25 +420,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getIssuesFromFilterWithLimitCompletedEventHandler getIssuesFromFilterWithLimitCompleted {
             add {
-                getIssuesFromFilterWithLimitCompletedEventHandler current = this.kh;
+                getIssuesFromFilterWithLimitCompletedEventHandler current = this.getIssuesFromFilterWithLimitCompletedEvent;
                 getIssuesFromFilterWithLimitCompletedEventHandler inverval33;
                 do {
                     inverval33 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval33, value);
                     getIssuesFromFilterWithLimitCompletedEventHandler calculatedValue =
                             ((getIssuesFromFilterWithLimitCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kh, calculatedValue, inverval33);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromFilterWithLimitCompletedEvent, calculatedValue, inverval33);
                 } while (!object.ReferenceEquals(current, inverval33));
             }
             remove {
-                getIssuesFromFilterWithLimitCompletedEventHandler current = this.kh;
+                getIssuesFromFilterWithLimitCompletedEventHandler current = this.getIssuesFromFilterWithLimitCompletedEvent;
                 getIssuesFromFilterWithLimitCompletedEventHandler inverval34;
                 do {
                     inverval34 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval34, value);
                     getIssuesFromFilterWithLimitCompletedEventHandler calculatedValue =
                             ((getIssuesFromFilterWithLimitCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kh, calculatedValue, inverval34);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromFilterWithLimitCompletedEvent, calculatedValue, inverval34);
                 } while (!object.ReferenceEquals(current, inverval34));
             }
         }
@@ -446,25 +446,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event getIssuesFromTextSearchWithLimitCompletedEventHandler getIssuesFromTextSearchWithLimitCompleted {
             add {
-                getIssuesFromTextSearchWithLimitCompletedEventHandler current = this.ki;
+                getIssuesFromTextSearchWithLimitCompletedEventHandler current = this.getIssuesFromTextSearchWithLimitCompletedEvent;
                 getIssuesFromTextSearchWithLimitCompletedEventHandler inverval35;
                 do {
                     inverval35 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval35, value);
                     getIssuesFromTextSearchWithLimitCompletedEventHandler calculatedValue =
                             ((getIssuesFromTextSearchWithLimitCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ki, calculatedValue, inverval35);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromTextSearchWithLimitCompletedEvent, calculatedValue, inverval35);
                 } while (!object.ReferenceEquals(current, inverval35));
             }
             remove {
-                getIssuesFromTextSearchWithLimitCompletedEventHandler current = this.ki;
+                getIssuesFromTextSearchWithLimitCompletedEventHandler current = this.getIssuesFromTextSearchWithLimitCompletedEvent;
                 getIssuesFromTextSearchWithLimitCompletedEventHandler inverval36;
                 do {
                     inverval36 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval36, value);
                     getIssuesFromTextSearchWithLimitCompletedEventHandler calculatedValue =
                             ((getIssuesFromTextSearchWithLimitCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ki, calculatedValue, inverval36);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getIssuesFromTextSearchWithLimitCompletedEvent, calculatedValue, inverval36);
                 } while (!object.ReferenceEquals(current, inverval36));
             }
         }
@@ -472,25 +472,25 @@ namespace QCClient_Library.JiraWebReference1 {
         /// <remarks/>
         public event setNewProjectAvatarCompletedEventHandler setNewProjectAvatarCompleted {
             add {
-                setNewProjectAvatarCompletedEventHandler current = this.kj;
+                setNewProjectAvatarCompletedEventHandler current = this.setNewProjectAvatarCompletedEvent;
                 setNewProjectAvatarCompletedEventHandler inverval37;
                 do {
                     inverval37 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Combine(inverval37, value);
                     setNewProjectAvatarCompletedEventHandler calculatedValue =
                             ((setNewProjectAvatarCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kj, calculatedValue, inverval37);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setNewProjectAvatarCompletedEvent, calculatedValue, inverval37);
                 } while (!object.ReferenceEquals(current, inverval37));
             }
             remove {
-                setNewProjectAvatarCompletedEventHandler current = this.kj;
+                setNewProjectAvatarCompletedEventHandler current = this.setNewProjectAvatarCompletedEvent;
                 setNewProjectAvatarCompletedEventHandler inverval38;
                 do {
                     inverval38 = current;
                     System.Delegate calculatedDelegate = System.Delegate.Remove(inverval38, value);
                     setNewProjectAvatarCompletedEventHandler calculatedValue =
                             ((setNewProjectAvatarCompletedEventHandler)(calculatedDelegate));
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kj, calculatedValue, inverval38);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.setNewProjectAvatarCompletedEvent, calculatedValue, inverval38);
                 } while (!object.ReferenceEquals(current, inverval38));
             }
         }

@@ -5,203 +5,203 @@ namespace QCClient_Library.JiraWebReference1 {
     
     public partial class JiraSoapServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private addUserToGroupCompletedEventHandler gf;
+        private addUserToGroupCompletedEventHandler addUserToGroupCompletedEvent;
         
-        private removeUserFromGroupCompletedEventHandler gg;
+        private removeUserFromGroupCompletedEventHandler removeUserFromGroupCompletedEvent;
         
-        private updateIssueCompletedEventHandler gh;
+        private updateIssueCompletedEventHandler updateIssueCompletedEvent;
         
-        private deleteIssueCompletedEventHandler gi;
+        private deleteIssueCompletedEventHandler deleteIssueCompletedEvent;
         
-        private getAvailableActionsCompletedEventHandler gj;
+        private getAvailableActionsCompletedEventHandler getAvailableActionsCompletedEvent;
         
-        private getSecurityLevelCompletedEventHandler gk;
+        private getSecurityLevelCompletedEventHandler getSecurityLevelCompletedEvent;
         
-        private createProjectCompletedEventHandler gl;
+        private createProjectCompletedEventHandler createProjectCompletedEvent;
         
-        private updateProjectCompletedEventHandler gm;
+        private updateProjectCompletedEventHandler updateProjectCompletedEvent;
         
-        private getProjectByKeyCompletedEventHandler gn;
+        private getProjectByKeyCompletedEventHandler getProjectByKeyCompletedEvent;
         
-        private removeAllRoleActorsByProjectCompletedEventHandler go;
+        private removeAllRoleActorsByProjectCompletedEventHandler removeAllRoleActorsByProjectCompletedEvent;
         
-        private getPrioritiesCompletedEventHandler gp;
+        private getPrioritiesCompletedEventHandler getPrioritiesCompletedEvent;
         
-        private getResolutionsCompletedEventHandler gq;
+        private getResolutionsCompletedEventHandler getResolutionsCompletedEvent;
         
-        private getIssueTypesCompletedEventHandler gr;
+        private getIssueTypesCompletedEventHandler getIssueTypesCompletedEvent;
         
-        private getSubTaskIssueTypesCompletedEventHandler gt;
+        private getSubTaskIssueTypesCompletedEventHandler getSubTaskIssueTypesCompletedEvent;
         
-        private getStatusesCompletedEventHandler gu;
+        private getStatusesCompletedEventHandler getStatusesCompletedEvent;
         
-        private getIssueTypesForProjectCompletedEventHandler gv;
+        private getIssueTypesForProjectCompletedEventHandler getIssueTypesForProjectCompletedEvent;
         
-        private getProjectRolesCompletedEventHandler gw;
+        private getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent;
         
-        private getProjectRoleCompletedEventHandler gx;
+        private getProjectRoleCompletedEventHandler getProjectRoleCompletedEvent;
         
-        private getProjectRoleActorsCompletedEventHandler gy;
+        private getProjectRoleActorsCompletedEventHandler getProjectRoleActorsCompletedEvent;
         
-        private getDefaultRoleActorsCompletedEventHandler gz;
+        private getDefaultRoleActorsCompletedEventHandler getDefaultRoleActorsCompletedEvent;
         
-        private removeAllRoleActorsByNameAndTypeCompletedEventHandler ha;
+        private removeAllRoleActorsByNameAndTypeCompletedEventHandler removeAllRoleActorsByNameAndTypeCompletedEvent;
         
-        private deleteProjectRoleCompletedEventHandler hb;
+        private deleteProjectRoleCompletedEventHandler deleteProjectRoleCompletedEvent;
         
-        private updateProjectRoleCompletedEventHandler hc;
+        private updateProjectRoleCompletedEventHandler updateProjectRoleCompletedEvent;
         
-        private createProjectRoleCompletedEventHandler hd;
+        private createProjectRoleCompletedEventHandler createProjectRoleCompletedEvent;
         
-        private isProjectRoleNameUniqueCompletedEventHandler he;
+        private isProjectRoleNameUniqueCompletedEventHandler isProjectRoleNameUniqueCompletedEvent;
         
-        private addActorsToProjectRoleCompletedEventHandler hg;
+        private addActorsToProjectRoleCompletedEventHandler addActorsToProjectRoleCompletedEvent;
         
-        private removeActorsFromProjectRoleCompletedEventHandler hh;
+        private removeActorsFromProjectRoleCompletedEventHandler removeActorsFromProjectRoleCompletedEvent;
         
-        private addDefaultActorsToProjectRoleCompletedEventHandler hi;
+        private addDefaultActorsToProjectRoleCompletedEventHandler addDefaultActorsToProjectRoleCompletedEvent;
         
-        private removeDefaultActorsFromProjectRoleCompletedEventHandler hj;
+        private removeDefaultActorsFromProjectRoleCompletedEventHandler removeDefaultActorsFromProjectRoleCompletedEvent;
         
-        private getAssociatedNotificationSchemesCompletedEventHandler hk;
+        private getAssociatedNotificationSchemesCompletedEventHandler getAssociatedNotificationSchemesCompletedEvent;
         
-        private getAssociatedPermissionSchemesCompletedEventHandler hn;
+        private getAssociatedPermissionSchemesCompletedEventHandler getAssociatedPermissionSchemesCompletedEvent;
         
-        private deleteProjectCompletedEventHandler ho;
+        private deleteProjectCompletedEventHandler deleteProjectCompletedEvent;
         
-        private getProjectByIdCompletedEventHandler hp;
+        private getProjectByIdCompletedEventHandler getProjectByIdCompletedEvent;
         
-        private getVersionsCompletedEventHandler hq;
+        private getVersionsCompletedEventHandler getVersionsCompletedEvent;
         
-        private getCommentsCompletedEventHandler hs;
+        private getCommentsCompletedEventHandler getCommentsCompletedEvent;
         
-        private getFavouriteFiltersCompletedEventHandler ht;
+        private getFavouriteFiltersCompletedEventHandler getFavouriteFiltersCompletedEvent;
         
-        private releaseVersionCompletedEventHandler hu;
+        private releaseVersionCompletedEventHandler releaseVersionCompletedEvent;
         
-        private archiveVersionCompletedEventHandler hv;
+        private archiveVersionCompletedEventHandler archiveVersionCompletedEvent;
         
-        private getFieldsForCreateCompletedEventHandler hw;
+        private getFieldsForCreateCompletedEventHandler getFieldsForCreateCompletedEvent;
         
-        private getFieldsForEditCompletedEventHandler hx;
+        private getFieldsForEditCompletedEventHandler getFieldsForEditCompletedEvent;
         
-        private getSubTaskIssueTypesForProjectCompletedEventHandler hy;
+        private getSubTaskIssueTypesForProjectCompletedEventHandler getSubTaskIssueTypesForProjectCompletedEvent;
         
-        private getCustomFieldsCompletedEventHandler hz;
+        private getCustomFieldsCompletedEventHandler getCustomFieldsCompletedEvent;
         
-        private logoutCompletedEventHandler ia;
+        private logoutCompletedEventHandler logoutCompletedEvent;
         
-        private editCommentCompletedEventHandler ib;
+        private editCommentCompletedEventHandler editCommentCompletedEvent;
         
-        private getProjectWithSchemesByIdCompletedEventHandler ic;
+        private getProjectWithSchemesByIdCompletedEventHandler getProjectWithSchemesByIdCompletedEvent;
         
-        private getSecurityLevelsCompletedEventHandler ie;
+        private getSecurityLevelsCompletedEventHandler getSecurityLevelsCompletedEvent;
         
-        private getProjectAvatarsCompletedEventHandler ig;
+        private getProjectAvatarsCompletedEventHandler getProjectAvatarsCompletedEvent;
         
-        private setProjectAvatarCompletedEventHandler ih;
+        private setProjectAvatarCompletedEventHandler setProjectAvatarCompletedEvent;
         
-        private getProjectAvatarCompletedEventHandler ii;
+        private getProjectAvatarCompletedEventHandler getProjectAvatarCompletedEvent;
         
-        private deleteProjectAvatarCompletedEventHandler ij;
+        private deleteProjectAvatarCompletedEventHandler deleteProjectAvatarCompletedEvent;
         
-        private getNotificationSchemesCompletedEventHandler ik;
+        private getNotificationSchemesCompletedEventHandler getNotificationSchemesCompletedEvent;
         
-        private getPermissionSchemesCompletedEventHandler il;
+        private getPermissionSchemesCompletedEventHandler getPermissionSchemesCompletedEvent;
         
-        private createPermissionSchemeCompletedEventHandler im;
+        private createPermissionSchemeCompletedEventHandler createPermissionSchemeCompletedEvent;
         
-        private deletePermissionSchemeCompletedEventHandler io;
+        private deletePermissionSchemeCompletedEventHandler deletePermissionSchemeCompletedEvent;
         
-        private addPermissionToCompletedEventHandler ip;
+        private addPermissionToCompletedEventHandler addPermissionToCompletedEvent;
         
-        private deletePermissionFromCompletedEventHandler iq;
+        private deletePermissionFromCompletedEventHandler deletePermissionFromCompletedEvent;
         
-        private getAllPermissionsCompletedEventHandler ir;
+        private getAllPermissionsCompletedEventHandler getAllPermissionsCompletedEvent;
         
-        private createIssueWithSecurityLevelCompletedEventHandler iu;
+        private createIssueWithSecurityLevelCompletedEventHandler createIssueWithSecurityLevelCompletedEvent;
         
-        private hasPermissionToEditCommentCompletedEventHandler iv;
+        private hasPermissionToEditCommentCompletedEventHandler hasPermissionToEditCommentCompletedEvent;
         
-        private getFieldsForActionCompletedEventHandler iw;
+        private getFieldsForActionCompletedEventHandler getFieldsForActionCompletedEvent;
         
-        private progressWorkflowActionCompletedEventHandler ix;
+        private progressWorkflowActionCompletedEventHandler progressWorkflowActionCompletedEvent;
         
-        private getIssueByIdCompletedEventHandler iy;
+        private getIssueByIdCompletedEventHandler getIssueByIdCompletedEvent;
         
-        private addAttachmentsToIssueCompletedEventHandler iz;
+        private addAttachmentsToIssueCompletedEventHandler addAttachmentsToIssueCompletedEvent;
         
-        private getAttachmentsFromIssueCompletedEventHandler ja;
+        private getAttachmentsFromIssueCompletedEventHandler getAttachmentsFromIssueCompletedEvent;
         
-        private addWorklogWithNewRemainingEstimateCompletedEventHandler jb;
+        private addWorklogWithNewRemainingEstimateCompletedEventHandler addWorklogWithNewRemainingEstimateCompletedEvent;
         
-        private addWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler jc;
+        private addWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler addWorklogAndAutoAdjustRemainingEstimateCompletedEvent;
         
-        private addWorklogAndRetainRemainingEstimateCompletedEventHandler jd;
+        private addWorklogAndRetainRemainingEstimateCompletedEventHandler addWorklogAndRetainRemainingEstimateCompletedEvent;
         
-        private deleteWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler je;
+        private deleteWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler deleteWorklogAndAutoAdjustRemainingEstimateCompletedEvent;
         
-        private deleteWorklogAndRetainRemainingEstimateCompletedEventHandler jf;
+        private deleteWorklogAndRetainRemainingEstimateCompletedEventHandler deleteWorklogAndRetainRemainingEstimateCompletedEvent;
         
-        private deleteWorklogWithNewRemainingEstimateCompletedEventHandler jg;
+        private deleteWorklogWithNewRemainingEstimateCompletedEventHandler deleteWorklogWithNewRemainingEstimateCompletedEvent;
         
-        private updateWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler jh;
+        private updateWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler updateWorklogAndAutoAdjustRemainingEstimateCompletedEvent;
         
-        private updateWorklogAndRetainRemainingEstimateCompletedEventHandler ji;
+        private updateWorklogAndRetainRemainingEstimateCompletedEventHandler updateWorklogAndRetainRemainingEstimateCompletedEvent;
         
-        private updateWorklogWithNewRemainingEstimateCompletedEventHandler jj;
+        private updateWorklogWithNewRemainingEstimateCompletedEventHandler updateWorklogWithNewRemainingEstimateCompletedEvent;
         
-        private getWorklogsCompletedEventHandler jk;
+        private getWorklogsCompletedEventHandler getWorklogsCompletedEvent;
         
-        private hasPermissionToCreateWorklogCompletedEventHandler jl;
+        private hasPermissionToCreateWorklogCompletedEventHandler hasPermissionToCreateWorklogCompletedEvent;
         
-        private hasPermissionToDeleteWorklogCompletedEventHandler jm;
+        private hasPermissionToDeleteWorklogCompletedEventHandler hasPermissionToDeleteWorklogCompletedEvent;
         
-        private hasPermissionToUpdateWorklogCompletedEventHandler jn;
+        private hasPermissionToUpdateWorklogCompletedEventHandler hasPermissionToUpdateWorklogCompletedEvent;
         
-        private getResolutionDateByKeyCompletedEventHandler jo;
+        private getResolutionDateByKeyCompletedEventHandler getResolutionDateByKeyCompletedEvent;
         
-        private getResolutionDateByIdCompletedEventHandler jp;
+        private getResolutionDateByIdCompletedEventHandler getResolutionDateByIdCompletedEvent;
         
-        private getIssueCountForFilterCompletedEventHandler jq;
+        private getIssueCountForFilterCompletedEventHandler getIssueCountForFilterCompletedEvent;
         
-        private getIssuesFromTextSearchCompletedEventHandler jr;
+        private getIssuesFromTextSearchCompletedEventHandler getIssuesFromTextSearchCompletedEvent;
         
-        private getIssuesFromTextSearchWithProjectCompletedEventHandler js;
+        private getIssuesFromTextSearchWithProjectCompletedEventHandler getIssuesFromTextSearchWithProjectCompletedEvent;
         
-        private getIssuesFromJqlSearchCompletedEventHandler jt;
+        private getIssuesFromJqlSearchCompletedEventHandler getIssuesFromJqlSearchCompletedEvent;
         
-        private setUserPasswordCompletedEventHandler ju;
+        private setUserPasswordCompletedEventHandler setUserPasswordCompletedEvent;
         
-        private deleteUserCompletedEventHandler jv;
+        private deleteUserCompletedEventHandler deleteUserCompletedEvent;
         
-        private deleteGroupCompletedEventHandler jw;
+        private deleteGroupCompletedEventHandler deleteGroupCompletedEvent;
         
-        private refreshCustomFieldsCompletedEventHandler jx;
+        private refreshCustomFieldsCompletedEventHandler refreshCustomFieldsCompletedEvent;
         
-        private getProjectsNoSchemesCompletedEventHandler jy;
+        private getProjectsNoSchemesCompletedEventHandler getProjectsNoSchemesCompletedEvent;
         
-        private addVersionCompletedEventHandler jz;
+        private addVersionCompletedEventHandler addVersionCompletedEvent;
         
-        private getSavedFiltersCompletedEventHandler ka;
+        private getSavedFiltersCompletedEventHandler getSavedFiltersCompletedEvent;
         
-        private createIssueWithParentCompletedEventHandler kb;
+        private createIssueWithParentCompletedEventHandler createIssueWithParentCompletedEvent;
         
-        private createIssueWithParentWithSecurityLevelCompletedEventHandler kc;
+        private createIssueWithParentWithSecurityLevelCompletedEventHandler createIssueWithParentWithSecurityLevelCompletedEvent;
         
-        private addBase64EncodedAttachmentsToIssueCompletedEventHandler kd;
+        private addBase64EncodedAttachmentsToIssueCompletedEventHandler addBase64EncodedAttachmentsToIssueCompletedEvent;
         
-        private createProjectFromObjectCompletedEventHandler ke;
+        private createProjectFromObjectCompletedEventHandler createProjectFromObjectCompletedEvent;
         
-        private getSecuritySchemesCompletedEventHandler kf;
+        private getSecuritySchemesCompletedEventHandler getSecuritySchemesCompletedEvent;
         
-        private getIssuesFromFilterCompletedEventHandler kg;
+        private getIssuesFromFilterCompletedEventHandler getIssuesFromFilterCompletedEvent;
         
-        private getIssuesFromFilterWithLimitCompletedEventHandler kh;
+        private getIssuesFromFilterWithLimitCompletedEventHandler getIssuesFromFilterWithLimitCompletedEvent;
         
-        private getIssuesFromTextSearchWithLimitCompletedEventHandler ki;
+        private getIssuesFromTextSearchWithLimitCompletedEventHandler getIssuesFromTextSearchWithLimitCompletedEvent;
         
-        private setNewProjectAvatarCompletedEventHandler kj;
+        private setNewProjectAvatarCompletedEventHandler setNewProjectAvatarCompletedEvent;
         
         private void OngetIssueOperationCompleted(object arg) {
             if ((this.getIssueCompleted != null)) {

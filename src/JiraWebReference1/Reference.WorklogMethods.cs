@@ -42,9 +42,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OncreateIssueWithSecurityLevelOperationCompleted(object arg) {
-            if ((this.iu != null)) {
+            if ((this.createIssueWithSecurityLevelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iu(this, new createIssueWithSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createIssueWithSecurityLevelCompletedEvent(this, new createIssueWithSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnhasPermissionToEditCommentOperationCompleted(object arg) {
-            if ((this.iv != null)) {
+            if ((this.hasPermissionToEditCommentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iv(this, new hasPermissionToEditCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasPermissionToEditCommentCompletedEvent(this, new hasPermissionToEditCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,9 +108,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetFieldsForActionOperationCompleted(object arg) {
-            if ((this.iw != null)) {
+            if ((this.getFieldsForActionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iw(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFieldsForActionCompletedEvent(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnprogressWorkflowActionOperationCompleted(object arg) {
-            if ((this.ix != null)) {
+            if ((this.progressWorkflowActionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ix(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.progressWorkflowActionCompletedEvent(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +176,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetIssueByIdOperationCompleted(object arg) {
-            if ((this.iy != null)) {
+            if ((this.getIssueByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iy(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIssueByIdCompletedEvent(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddAttachmentsToIssueOperationCompleted(object arg) {
-            if ((this.iz != null)) {
+            if ((this.addAttachmentsToIssueCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.iz(this, new addAttachmentsToIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addAttachmentsToIssueCompletedEvent(this, new addAttachmentsToIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetAttachmentsFromIssueOperationCompleted(object arg) {
-            if ((this.ja != null)) {
+            if ((this.getAttachmentsFromIssueCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ja(this, new getAttachmentsFromIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAttachmentsFromIssueCompletedEvent(this, new getAttachmentsFromIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.jb != null)) {
+            if ((this.addWorklogWithNewRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jb(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addWorklogWithNewRemainingEstimateCompletedEvent(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.jc != null)) {
+            if ((this.addWorklogAndAutoAdjustRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jc(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addWorklogAndAutoAdjustRemainingEstimateCompletedEvent(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -348,9 +348,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnaddWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.jd != null)) {
+            if ((this.addWorklogAndRetainRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jd(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addWorklogAndRetainRemainingEstimateCompletedEvent(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OndeleteWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.je != null)) {
+            if ((this.deleteWorklogAndAutoAdjustRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.je(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteWorklogAndAutoAdjustRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OndeleteWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.jf != null)) {
+            if ((this.deleteWorklogAndRetainRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteWorklogAndRetainRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -440,9 +440,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OndeleteWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.jg != null)) {
+            if ((this.deleteWorklogWithNewRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteWorklogWithNewRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -470,9 +470,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnupdateWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.jh != null)) {
+            if ((this.updateWorklogAndAutoAdjustRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWorklogAndAutoAdjustRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnupdateWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.ji != null)) {
+            if ((this.updateWorklogAndRetainRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ji(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWorklogAndRetainRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,9 +532,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnupdateWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.jj != null)) {
+            if ((this.updateWorklogWithNewRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWorklogWithNewRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -564,9 +564,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OngetWorklogsOperationCompleted(object arg) {
-            if ((this.jk != null)) {
+            if ((this.getWorklogsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jk(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWorklogsCompletedEvent(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,9 +596,9 @@ namespace QCClient_Library.JiraWebReference1 {
         }
         
         private void OnhasPermissionToCreateWorklogOperationCompleted(object arg) {
-            if ((this.jl != null)) {
+            if ((this.hasPermissionToCreateWorklogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasPermissionToCreateWorklogCompletedEvent(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
