@@ -434,8 +434,8 @@ namespace RenreRix
 
             str = sR.ReadToEnd();
 
-            System.Drawing.Image img = File.Exists(data) ? new System.Drawing.Bitmap(data) : new System.Drawing.Bitmap(IOHelper.GenerateStreamFromString(data));
             byte[] charData = File.Exists(data) ? File.ReadAllBytes(data) : System.Text.Encoding.UTF8.GetBytes(str);
+            System.Drawing.Image img = new System.Drawing.Bitmap(new MemoryStream(charData));
 
             WritableImage image = new WritableImage(col, row, img.Width / 10, img.Height / 10, charData);
 
