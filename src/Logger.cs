@@ -110,13 +110,15 @@ namespace QCClient_Library
         }
         private static void Dispose()
         {
-            if (fileStream != null)
-            {
-                fileStream = null;
-            }
             if (streamWrite != null)
             {
+                streamWrite.Dispose();
                 streamWrite = null;
+            }
+            if (fileStream != null)
+            {
+                fileStream.Dispose();
+                fileStream = null;
             }
         }
     }

@@ -168,27 +168,27 @@ namespace QCClient_Library
             int compareResult = 0;
 
             // Check if one is not a null instance
-            if (this.ColumName != null)
+            if (this.ColumName != null || other.ColumName != null)
             {
-              compareResult = this.ColumName.CompareTo(other.ColumName);
+              compareResult = string.Compare(this.ColumName, other.ColumName);
               // Check if the result is not equal
               if (compareResult != 0)
                   return compareResult;
             }
 
             // Check if one is not a null instance
-            if (this.DisplayName != null)
+            if (this.DisplayName != null || other.DisplayName != null)
             {
-                compareResult = this.DisplayName.CompareTo(other.DisplayName);
+                compareResult = string.Compare(this.DisplayName, other.DisplayName);
                 // Check if the result is not equal
                 if (compareResult != 0)
                     return compareResult;
             }
 
             // Check if one is not a null instance
-            if (this.Type != null)
+            if (this.Type != null || other.Type != null)
             {
-                compareResult = this.Type.CompareTo(other.Type);
+                compareResult = string.Compare(this.Type, other.Type);
                 // Check if the result is not equal
                 if (compareResult != 0)
                     return compareResult;

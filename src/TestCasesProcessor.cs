@@ -34,20 +34,39 @@ namespace QCClient_Library
             if (File.Exists(strNameFile))
             {
                 fs = new FileStream(strNameFile, FileMode.Open);
-                XMLResults source = (XMLResults)deserializer.Deserialize(fs);
-                fs.Close();
+                XMLResults source;
+                try
+                {
+                    source = (XMLResults)deserializer.Deserialize(fs);
+                }
+                finally
+                {
+                    fs.Close();
+                }
                 source.Add(qcTC);
                 writer = new StreamWriter(strNameFile);
-                deserializer.Serialize(writer, source);
-                writer.Close();
+                try
+                {
+                    deserializer.Serialize(writer, source);
+                }
+                finally
+                {
+                    writer.Close();
+                }
             }
             else
             {
                 writer = new StreamWriter(strNameFile);
                 XMLResults newResAll = new XMLResults();
                 newResAll.Add(qcTC);
-                deserializer.Serialize(writer, newResAll);
-                writer.Close();
+                try
+                {
+                    deserializer.Serialize(writer, newResAll);
+                }
+                finally
+                {
+                    writer.Close();
+                }
             }
         }
 
@@ -62,9 +81,15 @@ namespace QCClient_Library
             if (File.Exists(strNameFile))
             {
                 FileStream fs = new FileStream(strNameFile, FileMode.Open);
-                XMLResults source = (XMLResults)deserializer.Deserialize(fs);
-                listTestsReaded = source.GetList();
-                fs.Close();
+                try
+                {
+                    XMLResults source = (XMLResults)deserializer.Deserialize(fs);
+                    listTestsReaded = source.GetList();
+                }
+                finally
+                {
+                    fs.Close();
+                }
             }
             return listTestsReaded;
         }

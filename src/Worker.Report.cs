@@ -72,8 +72,9 @@ namespace QCClient_Library
                 {
                     DefectStepColumn = AllFields.Where(x => x.DisplayName.ToUpper().Contains("CURRENT DEFECT") && x.Type == "TS").First().ColumName.Replace("DS_", "ST_");
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Logger.WriteToLogFile(string.Format("Exception appears during finding the step field of the current defect. Text of exception - {0}.", ex.Message));
                 }
 
                 if (set != null)

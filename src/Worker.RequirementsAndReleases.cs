@@ -115,8 +115,9 @@ namespace QCClient_Library
                 }
                 return result;
             }
-            catch (System.Exception)
+            catch (System.Exception e)
             {
+                Logger.WriteToLogFile(String.Format("Exception appears during retrieving data from path '{0}'. Text of exception - {1}.", path, e.Message));
                 return null;
             }
         }
@@ -194,8 +195,10 @@ namespace QCClient_Library
                     }
                     result.Add(item);
                 }
-                catch (System.Exception)
+                catch (System.Exception e)
                 {
+                    result.Add(item);
+                    Logger.WriteToLogFile(String.Format("Exception appears during retrieving the children of requirement '{0}'. Text of exception - {1}.", item.Name, e.Message));
                 }
             }
             return result;
@@ -227,7 +230,7 @@ namespace QCClient_Library
                         myReqSvr.AddRange(GetChildReq(myRFSvr, ((string)item).Split(',')[0]));
                     }
 
-                    for (int i = 0; i < myReq.Count; i++)
+                    for (int i = 0; i < myReq.Count && i < myReqSvr.Count; i++)
                     {
                         if (myReq[i].Name == myReqSvr[i].Name)
                         {
@@ -291,7 +294,7 @@ namespace QCClient_Library
                     try
                     {
                         Req relF = (Req)item;
-                        if (ChildFolders.Last() != ChildFolders[i])
+                        if (i != ChildFolders.Count - 1)
                         {
                             if (relF.Name.ToUpper() == ChildFolders[i + 1].ToUpper() && (relF.TypeId == "Folder" | relF.TypeId == "Group"))
                             {
@@ -310,7 +313,7 @@ namespace QCClient_Library
 
                 }
                 //если перешли к последней дочерней папке, которая уже без подпапок
-                if (!isFolderExist && ChildFolders.Last() != ChildFolders[i])
+                if (!isFolderExist && i != ChildFolders.Count - 1)
                 {
                     return null;
                 }
@@ -339,12 +342,12 @@ namespace QCClient_Library
                     try
                     {
                         Req relF = (Req)item;
-                        if (ChildFolders.Last() == ChildFolders[i])
+                        if (i == ChildFolders.Count - 1)
                         {
                             result.Add(relF);
                         }
 
-                        if (ChildFolders.Last() != ChildFolders[i] && relF.Name.ToUpper() == ChildFolders[i + 1].ToUpper() && (relF.TypeId == "Folder" | relF.TypeId == "Group"))
+                        if (i != ChildFolders.Count - 1 && relF.Name.ToUpper() == ChildFolders[i + 1].ToUpper() && (relF.TypeId == "Folder" | relF.TypeId == "Group"))
                         {
                             id = relF.ID;
                             isFolderExist = true;
@@ -356,7 +359,7 @@ namespace QCClient_Library
                     }
 
                 }
-                if (!isFolderExist && ChildFolders.Last() != ChildFolders[i] && i < ChildFolders.Count - 2)
+                if (!isFolderExist && i != ChildFolders.Count - 1 && i < ChildFolders.Count - 2)
                 {
                     return null;
                 }

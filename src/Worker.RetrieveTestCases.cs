@@ -196,10 +196,10 @@ namespace QCClient_Library
                         if ((newTests != null) && (newTests.Count > 0))
                         {
                             //Set total count of test
-                            this.intTotalNumberOfTests = newTests.Count;
-                            Parameters.TotalSteps = newTests.Count;
+                            this.intTotalNumberOfTests = tests.Count + newTests.Count;
+                            Parameters.TotalSteps = tests.Count + newTests.Count;
 
-                            int i = 1;
+                            int i = tests.Count + 1;
                             foreach (Test newTest in newTests)
                             {
                                 //Set value for current progress (based on steps)
@@ -323,8 +323,9 @@ namespace QCClient_Library
                         {
                             tSetFoldList = TSFact.NewList(TestSetFilter.Text);
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            throw new Exception(string.Format("Exception appears during filtering test sets of path '{0}'. Text of exception - {1}.", strPath1, ex.Message));
                         }
 
                         if (tSetFoldList == null)

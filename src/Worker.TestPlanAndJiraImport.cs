@@ -52,38 +52,43 @@ namespace QCClient_Library
 
 
 
-                            foreach (QC_Test m_Test in listDataForTestPlan)
+                            try
                             {
-                                if (oneTest.Name.Equals(m_Test.TestName, StringComparison.InvariantCultureIgnoreCase))
+                                foreach (QC_Test m_Test in listDataForTestPlan)
                                 {
-                                    oneTest.LockObject();
-                                    oneTest["TS_DESCRIPTION"] = m_Test.Description;
-                                    oneTest["TS_DEV_COMMENTS"] = m_Test.Comments;
-                                    oneTest["TS_RESPONSIBLE"] = m_Test.Designer;
-                                    oneTest["TS_STATUS"] = m_Test.Status;
-                                    oneTest.Post();
-
-                                    DesignStepFactory stepFactory =
-                                        (DesignStepFactory)oneTest.DesignStepFactory;
-                                    List steps = stepFactory.NewList("");
-                                    foreach (DesignStep step in steps)
+                                    if (oneTest.Name.Equals(m_Test.TestName, StringComparison.InvariantCultureIgnoreCase))
                                     {
-                                        foreach (QC_Step m_Step in m_Test.Steps)
-                                        {
-                                            if (step.StepName == m_Step.StepName)
-                                            {
-                                                step.StepDescription = m_Step.Description;
-                                                step.StepExpectedResult = m_Step.ExpectedResult;
-                                                step.Post();
-                                            }
+                                        oneTest.LockObject();
+                                        oneTest["TS_DESCRIPTION"] = m_Test.Description;
+                                        oneTest["TS_DEV_COMMENTS"] = m_Test.Comments;
+                                        oneTest["TS_RESPONSIBLE"] = m_Test.Designer;
+                                        oneTest["TS_STATUS"] = m_Test.Status;
+                                        oneTest.Post();
 
+                                        DesignStepFactory stepFactory =
+                                            (DesignStepFactory)oneTest.DesignStepFactory;
+                                        List steps = stepFactory.NewList("");
+                                        foreach (DesignStep step in steps)
+                                        {
+                                            foreach (QC_Step m_Step in m_Test.Steps)
+                                            {
+                                                if (step.StepName == m_Step.StepName)
+                                                {
+                                                    step.StepDescription = m_Step.Description;
+                                                    step.StepExpectedResult = m_Step.ExpectedResult;
+                                                    step.Post();
+                                                }
+
+                                            }
                                         }
                                     }
                                 }
                             }
-
-                            VCSCheckOut.CheckIn("", "Updated!");
-                            oneTest.UnLockObject();
+                            finally
+                            {
+                                VCSCheckOut.CheckIn("", "Updated!");
+                                oneTest.UnLockObject();
+                            }
                         }
 
                         List<QC_Test> testsForAdd = listDataForTestPlan;
@@ -116,18 +121,23 @@ namespace QCClient_Library
                                 VCSCheckOut = (VCS)newTest.VCS;
                                 VCSCheckOut.CheckOut("-1", "edit");
 
-                                foreach (QC_Step m_Step in test.Steps)
+                                try
                                 {
-                                    DesignStepFactory factory = (DesignStepFactory)newTest.DesignStepFactory;
-                                    DesignStep step = (DesignStep)factory.AddItem(DBNull.Value);
-                                    step.StepName = m_Step.StepName;
-                                    step.StepDescription = m_Step.Description;
-                                    step.StepExpectedResult = m_Step.ExpectedResult;
-                                    step.Post();
+                                    foreach (QC_Step m_Step in test.Steps)
+                                    {
+                                        DesignStepFactory factory = (DesignStepFactory)newTest.DesignStepFactory;
+                                        DesignStep step = (DesignStep)factory.AddItem(DBNull.Value);
+                                        step.StepName = m_Step.StepName;
+                                        step.StepDescription = m_Step.Description;
+                                        step.StepExpectedResult = m_Step.ExpectedResult;
+                                        step.Post();
+                                    }
                                 }
-
-                                VCSCheckOut.CheckIn("", "Updated!");
-                                newTest.UnLockObject();
+                                finally
+                                {
+                                    VCSCheckOut.CheckIn("", "Updated!");
+                                    newTest.UnLockObject();
+                                }
                             }
                         }
                     }
@@ -150,18 +160,23 @@ namespace QCClient_Library
                             VCSCheckOut = (VCS)newTest.VCS;
                             VCSCheckOut.CheckOut("-1", "edit");
 
-                            foreach (QC_Step m_Step in m_Test.Steps)
+                            try
                             {
-                                DesignStepFactory factory = (DesignStepFactory)newTest.DesignStepFactory;
-                                DesignStep step = (DesignStep)factory.AddItem(DBNull.Value);
-                                step.StepName = m_Step.StepName;
-                                step.StepDescription = m_Step.Description;
-                                step.StepExpectedResult = m_Step.ExpectedResult;
-                                step.Post();
+                                foreach (QC_Step m_Step in m_Test.Steps)
+                                {
+                                    DesignStepFactory factory = (DesignStepFactory)newTest.DesignStepFactory;
+                                    DesignStep step = (DesignStep)factory.AddItem(DBNull.Value);
+                                    step.StepName = m_Step.StepName;
+                                    step.StepDescription = m_Step.Description;
+                                    step.StepExpectedResult = m_Step.ExpectedResult;
+                                    step.Post();
+                                }
                             }
-
-                            VCSCheckOut.CheckIn("", "Updated!");
-                            newTest.UnLockObject();
+                            finally
+                            {
+                                VCSCheckOut.CheckIn("", "Updated!");
+                                newTest.UnLockObject();
+                            }
                         }
                     }
                 }
@@ -310,8 +325,9 @@ namespace QCClient_Library
 
 
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                WriteLog("Error : existing defects of " + issue.key + " can't be removed, error message : " + ex.Message);
                             }
                         }
                         if (bugField.DisplayName == "Severity")
@@ -368,13 +384,13 @@ namespace QCClient_Library
                     {
                         Req requirement = (Req)o;
 
-                        if (pathParts.Last() == pathParts[ i ])
+                        if (i == pathParts.Count - 1)
                         {
                             break;
                         }
 
 
-                        if (pathParts.Last() != pathParts[ i ] && requirement.Name.ToUpper() == pathParts[ i + 1 ].ToUpper() &&
+                        if (i != pathParts.Count - 1 && requirement.Name.ToUpper() == pathParts[ i + 1 ].ToUpper() &&
                             (requirement.TypeId == "Folder" | requirement.TypeId == "Group"))
                         {
                             parentID = requirement.ID;
@@ -425,8 +441,9 @@ namespace QCClient_Library
                             reqFactory.RemoveItem(itemID.Split(',').First());
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        WriteLog("Error : existing requirements of " + rem.key + " can't be removed, error message : " + ex.Message);
                     }
 
 

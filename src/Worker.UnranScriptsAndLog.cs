@@ -73,8 +73,9 @@ namespace QCClient_Library
                         TestsCollection.Add(temp);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Logger.WriteToLogFile(string.Format("Exception appears during reading a test of the test plan. Text of exception - {0}.", ex.Message));
                     continue;
                 }
             }

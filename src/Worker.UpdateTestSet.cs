@@ -191,8 +191,14 @@ namespace QCClient_Library
                                                     // запускаем обновление теста в противном случае
                                                     vcs.CheckOut("-1", "Edit", false, false, false);
                                                 }
-                                                run.CopyStepsToTest();
-                                                vcs.CheckIn("", "Finish!", false, false);
+                                                try
+                                                {
+                                                    run.CopyStepsToTest();
+                                                }
+                                                finally
+                                                {
+                                                    vcs.CheckIn("", "Finish!", false, false);
+                                                }
                                                 tsTest["TC_USER_05"] = string.Join(",", traceList.ToArray());
                                                 str = string.Format("{0} - TESTSET {1} was updated succeessfully! \n", DateTime.Now.ToLocalTime().ToString(), tsTest.Name);
                                                 Logger.WriteToLogFile(str);

@@ -292,7 +292,7 @@ namespace QCClient_Library
 
         public void StopWorker()
         {
-            if (qcconn != null)
+            if (qcconn != null && TDCON != null)
             {
                 TDCON.Disconnect();
                 qcconn.DisconnectProj();

@@ -126,7 +126,7 @@ namespace QC_Extractor
                     MessageBox.Show(string.Format("Error occured while removing user {0} from project {1}\r\n\r\nError message:\r\n{2}", UI.UserName, string.Format("{0} ({1})", tmp[1], tmp[0]), exc.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            foreach (KeyValuePair<string, List<string>> kvp in addGroups)
+            foreach (KeyValuePair<string, List<string>> kvp in addGroups.Where(g => !removeProjects.Contains(g.Key)))
             {
                 string[] tmp = kvp.Key.Split('#');
                 foreach (string group in kvp.Value)

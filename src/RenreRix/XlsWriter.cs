@@ -385,7 +385,7 @@ namespace RenreRix
                     Dictionary<string, string> dictData = new Dictionary<string, string>();
                     for (int j = 0; j < fieldNames.Count; j++)
                     {
-                        dictData.Add(fieldNames[j], sh.getCell(fieldColumns[j], i).getContents().Trim());
+                        dictData[fieldNames[j]] = sh.getCell(fieldColumns[j], i).getContents().Trim();
                     }
 
                     data.Add(dictData);
@@ -433,11 +433,13 @@ namespace RenreRix
             }
 
             str = sR.ReadToEnd();
+            sR.Close();
 
             byte[] charData = File.Exists(data) ? File.ReadAllBytes(data) : System.Text.Encoding.UTF8.GetBytes(str);
             System.Drawing.Image img = new System.Drawing.Bitmap(new MemoryStream(charData));
 
             WritableImage image = new WritableImage(col, row, img.Width / 10, img.Height / 10, charData);
+            img.Dispose();
 
             wSheet.addImage(image);
         }
