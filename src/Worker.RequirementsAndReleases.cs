@@ -230,10 +230,13 @@ namespace QCClient_Library
                         myReqSvr.AddRange(GetChildReq(myRFSvr, ((string)item).Split(',')[0]));
                     }
 
-                    for (int i = 0; i < myReq.Count && i < myReqSvr.Count; i++)
+                    for (int i = 0; i < myReq.Count; i++)
                     {
-                        if (myReq[i].Name == myReqSvr[i].Name)
+                        // the requirement of the same name on the second server, equal names taken in their order
+                        Req reqSvr = myReqSvr.FirstOrDefault(x => x.Name == myReq[i].Name);
+                        if (reqSvr != null)
                         {
+                            myReqSvr.Remove(reqSvr);
                             try
                             {
                                 List coverList = ((IReq3)myReq[i]).GetCoverList(true);
@@ -241,14 +244,14 @@ namespace QCClient_Library
                                 {
                                     try
                                     {
-                                        myReqSvr[i].AddCoverage(item.ID, 1);
+                                        reqSvr.AddCoverage(item.ID, 1);
                                     }
                                     catch
                                     {
 
                                     }
                                 }
-                                myReqSvr[i].Post();
+                                reqSvr.Post();
                             }
 
                             catch (System.Exception e)

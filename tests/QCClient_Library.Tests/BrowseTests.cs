@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
+using QCClient_Library.JiraWebReference1;
 using TDAPIOLELib;
 using Xunit;
 
@@ -44,6 +46,11 @@ namespace QCClient_Library.Tests
             Assert.Equal(new[] { "Test Set (Test Set)", "Test Name (Test)", "Requirement Name (Requirement)", "Run Name (Run)", "Current Defect (Design Step)", "Status (Test Step)", "Release Name (Release)" },
                 new[] { "CY_CYCLE", "TS_NAME", "RQ_REQ_NAME", "RN_RUN_NAME", "DS_USER_03", "ST_STATUS", "REL_NAME" }.Select(c => fields.Single(f => f.ColumName == c).DisplayName));
             Assert.DoesNotContain(fields, f => f.ColumName == "TS_STEPS" || f.ColumName == "ST_OBJ_ID" || f.ColumName == "TS_VTS");
+
+            // a field without a column name sorts the same way from either side
+            Fields unnamed = new Fields { DisplayName = "Status" };
+            Fields named = new Fields { ColumName = "TS_STATUS", DisplayName = "Designer" };
+            Assert.Equal(-Math.Sign(unnamed.CompareTo(named)), Math.Sign(named.CompareTo(unnamed)));
         }
 
         [Fact]
@@ -69,6 +76,35 @@ namespace QCClient_Library.Tests
             source.RetrieveRequirements("Coverage");
 
             Worker second = new Worker("AG", "WOK511", "test.user", "changeme", "127.0.0.1");
+            List<QC_Test> covered = second.RetrieveTestCases("Requirements\\Coverage", false, QC.FieldsOf(second, "TC"), "", "REQUIREMENTS");
+            Assert.Equal(new[] { "Login" }, covered.Select(t => QC.Value(t, "Test Name (Test)")));
+        }
+
+        [Fact]
+        public void RetrieveRequirementsPairsTheRequirementsByNameWhereTheSecondServerHasFewer()
+        {
+            SettingsBase settings = (SettingsBase)typeof(Worker).Assembly.GetType("QCClient_Library.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["RequirementsServer"] = "localhost";
+            RemoteIssue audit = new RemoteIssue { key = "QCI-8", summary = "Audit" };
+            RemoteIssue export = new RemoteIssue { key = "QCI-9", summary = "Export" };
+            Worker source = new Worker("AG", "WOK511", "admin", "admin", "requirements-fewer");
+            source.CreateRequiremants(new List<RemoteIssue> { audit, export }, "Requirements\\Coverage");
+            new Worker("AG", "WOK511", "admin", "admin", "localhost").CreateRequiremants(new List<RemoteIssue> { export }, "Requirements\\Coverage");
+
+            // the last requirement on the first server, which the second server has one place earlier, covers the test
+            TDConnection connection = new TDConnection();
+            connection.InitConnectionEx("http://requirements-fewer:8080/qcbin");
+            connection.Login("admin", "admin");
+            connection.Connect("AG", "WOK511");
+            ReqFactory requirements = connection.ReqFactory;
+            int folder = int.Parse(((string)requirements.Find(0, "RQ_REQ_NAME", "Coverage", 0, 0)[1]).Split(',')[0]);
+            List children = requirements.GetChildrenList(folder);
+            Test login = (Test)((TreeManager)connection.TreeManager)["Subject"].FindTests("Login")[1];
+            ((Req)children[children.Count]).AddCoverage(login.ID, 1);
+
+            source.RetrieveRequirements("Coverage");
+
+            Worker second = new Worker("AG", "WOK511", "test.user", "changeme", "localhost");
             List<QC_Test> covered = second.RetrieveTestCases("Requirements\\Coverage", false, QC.FieldsOf(second, "TC"), "", "REQUIREMENTS");
             Assert.Equal(new[] { "Login" }, covered.Select(t => QC.Value(t, "Test Name (Test)")));
         }

@@ -104,5 +104,18 @@ namespace QCClient_Library.Tests
             Assert.Equal(new[] { "LOGIN", "Logout" }, read.Select(t => t.TestName));
             Assert.Equal("Design", read[0].Status);
         }
+
+        [Fact]
+        public void ProcessorLeavesAResultsFileThatItCannotReadFree()
+        {
+            string file = Path.Combine(QC.NewFolder(), "results.xml");
+            File.WriteAllText(file, "");
+            TestCasesProcessor processor = new TestCasesProcessor(file);
+
+            Assert.Throws<InvalidOperationException>(() => processor.UpdateResultXML(new QC_Test { TestName = "Login" }));
+            File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+            Assert.Throws<InvalidOperationException>(() => processor.ReadResultsXML());
+            File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+        }
     }
 }

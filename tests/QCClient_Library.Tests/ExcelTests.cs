@@ -64,6 +64,11 @@ namespace QCClient_Library.Tests
             xls.ReadWrite(new Dictionary<string, string> { { "a", "Test" }, { "b", "" }, { "c", "Status" } }, 0, 0, "tab0");
             xls.ReadWrite(new Dictionary<string, string> { { "a", "Login" }, { "b", "note" }, { "c", "Passed" } }, 0, 1, "tab0");
             Assert.Equal("Passed", xls.GetDataFromExcel("tab0").Single()["Status"]);
+            // a header that names a column twice is read, the later column giving the value
+            xls.ReadWrite("Twice", table);
+            xls.ReadWrite(new Dictionary<string, string> { { "a", "Test" }, { "b", "Status" }, { "c", "Status" } }, 0, 0, "Twice");
+            xls.ReadWrite(new Dictionary<string, string> { { "a", "Login" }, { "b", "Passed" }, { "c", "Failed" } }, 0, 1, "Twice");
+            Assert.Equal("Failed", xls.GetValueFromExcel("Twice", "Test", "Login", "Status"));
             HSSFWorkbook book = Open(file);
             Assert.True(book.GetSheet("Results").GetRow(0).GetCell(0).CellStyle.GetFont(book).IsBold);
             Assert.False(book.GetSheet("Results").GetRow(2).GetCell(0).CellStyle.GetFont(book).IsBold);
@@ -88,6 +93,8 @@ namespace QCClient_Library.Tests
             HSSFPicture picture = (HSSFPicture)((HSSFPatriarch)book.GetSheetAt(0).DrawingPatriarch).Children.Single();
             Assert.Equal(2, ((HSSFClientAnchor)picture.Anchor).Col1);
             Assert.Equal(5, ((HSSFClientAnchor)picture.Anchor).Row1);
+            // the picture's file is left free
+            File.Open(png, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
 
             // the picture given as its content: a 20x1 bitmap whose bytes all pass as text
             byte[] bmp = new byte[114];

@@ -40,6 +40,10 @@ namespace QCClient_Library.Tests
             Assert.All(tests, t => Assert.Equal("Smoke", QC.Value(t, "Test Set (Test Set)")));
             Assert.All(tests, t => Assert.Equal("Root\\Sprint 1", QC.Value(t, "Test Set Folder (Test Set)")));
 
+            // a test-set filter that QC refuses stops the extract, in place of taking every test set
+            List<Filters> refused = new List<Filters> { new Filters { ColumnName = "CY_STATUS", FilterValue = "\"Open" } };
+            Assert.Throws<Exception>(() => worker.RetrieveTestCases("Root\\Sprint 1", false, QC.FieldsOf(worker, "CY"), "", "TEST LAB", false, refused));
+
             // a test whose capture fails is left out, and its task takes the next one
             int loaded = 0;
             worker.TestLoaded += (sender, e) =>

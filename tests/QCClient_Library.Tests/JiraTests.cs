@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Web.Services.Protocols;
 using JiraSoapServer;
@@ -70,6 +71,26 @@ namespace QCClient_Library.Tests
         }
 
         [Fact]
+        public void CreateDefectsLogsAReplacementThatQCRefuses()
+        {
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(QC.NewFolder());
+            try
+            {
+                // the quotes of the summary break the filter that finds the bug to replace
+                QC.Demo("jira-quoted").CreateDefects(new List<RemoteIssue>
+                {
+                    new RemoteIssue { key = "QCI-4", summary = "Button \"Save\" stays grey", customFieldValues = new RemoteCustomFieldValue[0] }
+                });
+                Assert.Contains("existing defects of QCI-4 can't be removed", File.ReadAllText(Directory.GetCurrentDirectory() + @"\log.txt"));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+            }
+        }
+
+        [Fact]
         public void CreateRequiremantsMakesTheFolderPathAndReplacesOnASecondImport()
         {
             Worker worker = QC.Demo("jira-requirements");
@@ -85,6 +106,30 @@ namespace QCClient_Library.Tests
             Assert.Equal(new[] { "2019" }, worker.GetReqSubFolder("Requirements\\Jira"));
             Assert.Equal(new[] { "QCI-1 Login page rejects a valid password", "QCI-2 Report export misses the last row" },
                 worker.GetReqSubFolder("Requirements\\Jira\\2019").Select(r => r.Trim('"')));
+        }
+
+        [Fact]
+        public void RequirementPathsThatRepeatTheirLastNameAreWalkedByPosition()
+        {
+            Worker worker = QC.Demo("jira-repeated");
+            List<RemoteIssue> issues = new List<RemoteIssue> { new RemoteIssue { key = "QCI-1", summary = "Login page rejects a valid password" } };
+
+            worker.CreateRequiremants(issues, "Requirements\\Jira\\Jira");
+            worker.CreateRequiremants(issues, "Requirements\\Jira\\Jira");
+
+            Assert.Equal(new[] { "Jira" }, worker.GetReqSubFolder("Requirements\\Jira"));
+            Assert.Equal(new[] { "QCI-1 Login page rejects a valid password" }, worker.GetReqSubFolder("Requirements\\Jira\\Jira").Select(r => r.Trim('"')));
+
+            // the requirement covers a test: the extract of the path finds it once
+            TDConnection connection = new TDConnection();
+            connection.InitConnectionEx("http://jira-repeated:8080/qcbin");
+            connection.ConnectProjectEx("DEFAULT", "DEMO", "admin", "admin");
+            ReqFactory requirements = connection.ReqFactory;
+            int inner = int.Parse(((string)requirements.Find(0, "RQ_REQ_NAME", "Jira", 0, 0)[2]).Split(',')[0]);
+            Test login = (Test)((TreeManager)connection.TreeManager)["Subject"].FindTests("Login")[1];
+            ((Req)requirements.GetChildrenList(inner)[1]).AddCoverage(login.ID, 1);
+            List<Fields> names = worker.GetField().Where(f => f.ColumName == "TS_NAME").ToList();
+            Assert.Equal(new[] { "Login" }, worker.RetrieveTestCases("Requirements\\Jira\\Jira", false, names, "", "REQUIREMENTS").Select(t => QC.Value(t, "Test Name (Test)")));
         }
 
         private static RemoteIssue[] SearchJira(string jql)
