@@ -197,7 +197,7 @@ namespace QCClient_Library
                         {
                             //Set total count of test
                             this.intTotalNumberOfTests = tests.Count + newTests.Count;
-                            Parameters.TotalSteps = tests.Count + newTests.Count;
+                            Parameters.TotalSteps = this.intTotalNumberOfTests;
 
                             int i = tests.Count + 1;
                             foreach (Test newTest in newTests)

@@ -56,10 +56,7 @@ namespace QCClient_Library.Tests
         [Fact]
         public void RetrieveRequirementsCopiesCoverageToTheSecondServer()
         {
-            // App.config names the second server, but Mono's settings provider reads the config of the
-            // entry assembly, which a test domain lacks: set the same value here.
-            SettingsBase settings = (SettingsBase)typeof(Worker).Assembly.GetType("QCClient_Library.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["RequirementsServer"] = "127.0.0.1";
+            SecondServer("127.0.0.1");
 
             // A tester covers the test on the first server through the OTA client.
             TDConnection connection = new TDConnection();
@@ -83,8 +80,7 @@ namespace QCClient_Library.Tests
         [Fact]
         public void RetrieveRequirementsPairsTheRequirementsByNameWhereTheSecondServerHasFewer()
         {
-            SettingsBase settings = (SettingsBase)typeof(Worker).Assembly.GetType("QCClient_Library.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["RequirementsServer"] = "localhost";
+            SecondServer("localhost");
             RemoteIssue audit = new RemoteIssue { key = "QCI-8", summary = "Audit" };
             RemoteIssue export = new RemoteIssue { key = "QCI-9", summary = "Export" };
             Worker source = new Worker("AG", "WOK511", "admin", "admin", "requirements-fewer");
@@ -94,8 +90,7 @@ namespace QCClient_Library.Tests
             // the last requirement on the first server, which the second server has one place earlier, covers the test
             TDConnection connection = new TDConnection();
             connection.InitConnectionEx("http://requirements-fewer:8080/qcbin");
-            connection.Login("admin", "admin");
-            connection.Connect("AG", "WOK511");
+            connection.ConnectProjectEx("AG", "WOK511", "admin", "admin");
             ReqFactory requirements = connection.ReqFactory;
             int folder = int.Parse(((string)requirements.Find(0, "RQ_REQ_NAME", "Coverage", 0, 0)[1]).Split(',')[0]);
             List children = requirements.GetChildrenList(folder);
@@ -107,6 +102,14 @@ namespace QCClient_Library.Tests
             Worker second = new Worker("AG", "WOK511", "test.user", "changeme", "localhost");
             List<QC_Test> covered = second.RetrieveTestCases("Requirements\\Coverage", false, QC.FieldsOf(second, "TC"), "", "REQUIREMENTS");
             Assert.Equal(new[] { "Login" }, covered.Select(t => QC.Value(t, "Test Name (Test)")));
+        }
+
+        private static void SecondServer(string server)
+        {
+            // App.config names the second server, but Mono's settings provider reads the config of the
+            // entry assembly, which a test domain lacks: set the value here.
+            SettingsBase settings = (SettingsBase)typeof(Worker).Assembly.GetType("QCClient_Library.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["RequirementsServer"] = server;
         }
     }
 }
